@@ -1,0 +1,509 @@
+namespace HIDMICCTRLLib { 
+ 
+	#region '_IAdapterEvents'
+
+	[System.Runtime.InteropServices.ClassInterface( System.Runtime.InteropServices.ClassInterfaceType.None)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+	public sealed class _IAdapterEvents_SinkHelper :_IAdapterEvents
+	{
+
+		/// <summary>
+		/// Each helper serves one subscription and holds exactly one non-null delegate. Every
+		/// advised helper is called for every notification, and helpers whose field for that event
+		/// is null ignore it.
+		/// </summary>
+		public	_IAdapterEvents_MicStatEventHandler 	m_MicStatDelegate;
+		public	_IAdapterEvents_MicStatExEventHandler 	m_MicStatExDelegate;
+		public	_IAdapterEvents_MicStatStringEventHandler 	m_MicStatStringDelegate;
+		public	_IAdapterEvents_MicStatHWEventHandler 	m_MicStatHWDelegate;
+		public	_IAdapterEvents_MicStatDebugEventHandler 	m_MicStatDebugDelegate;
+		public	_IAdapterEvents_MicStatStringExEventHandler 	m_MicStatStringExDelegate;
+		/// <summary>
+		/// This is the cookie returned by Advise. Unadvise needs it to detach this particular
+		/// helper.
+		/// </summary>
+		public	int 	m_dwCookie;
+
+		public void MicStat( int  a, string  b)
+		{
+			if (m_MicStatDelegate != null) 
+				m_MicStatDelegate( a,  b);
+			return ;
+		}
+
+		public void MicStatEx( int  a, int  b, string  c)
+		{
+			if (m_MicStatExDelegate != null) 
+				m_MicStatExDelegate( a,  b,  c);
+			return ;
+		}
+
+		public void MicStatString( string  a, string  b)
+		{
+			if (m_MicStatStringDelegate != null) 
+				m_MicStatStringDelegate( a,  b);
+			return ;
+		}
+
+		public void MicStatHW( string  a, string  b)
+		{
+			if (m_MicStatHWDelegate != null) 
+				m_MicStatHWDelegate( a,  b);
+			return ;
+		}
+
+		public void MicStatDebug( int  a, string  b)
+		{
+			if (m_MicStatDebugDelegate != null) 
+				m_MicStatDebugDelegate( a,  b);
+			return ;
+		}
+
+		public void MicStatStringEx( string  a, string  b)
+		{
+			if (m_MicStatStringExDelegate != null) 
+				m_MicStatStringExDelegate( a,  b);
+			return ;
+		}
+		/// <summary>
+		/// Only providers in this assembly create helpers. Every delegate starts null, so each
+		/// event is ignored until one is assigned.
+		/// </summary>
+		internal _IAdapterEvents_SinkHelper()
+		{
+			m_dwCookie = 0;
+			m_MicStatDelegate = null;
+			m_MicStatExDelegate = null;
+			m_MicStatStringDelegate = null;
+			m_MicStatHWDelegate = null;
+			m_MicStatDebugDelegate = null;
+			m_MicStatStringExDelegate = null;
+		}
+	}
+
+
+	/// <summary>
+	/// EventProvider implementation for _IAdapterEvents
+	/// </summary>
+	internal sealed partial class _IAdapterEvents_EventProvider: _IAdapterEvents_Event , System.IDisposable
+	{
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+		private void Init()
+		{
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
+			// This is the IID of the outgoing event interface. The component's container must
+			// expose a connection point for it.
+			System.Guid g = new System.Guid( new byte[]{ 0x2F, 0x8A, (byte)0x7B, (byte)0xDA, (byte)0xAB, (byte)0x00, 0x02, 0x40, (byte)0x98, (byte)0x91, 0x3E, 0x35, (byte)0x95, (byte)0xDF, (byte)0xE9, 0x25}) ;;
+			// FindConnectionPoint reports failure as an exception. Lines after it are then
+			// skipped, m_ConnectionPoint stays null, and the next add tries again.
+			m_ConnectionPointContainer.FindConnectionPoint( ref g, out pCP);
+			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP ;
+			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+
+ 
+		//
+		// Interface methods 
+		//
+		public void add_MicStat( _IAdapterEvents_MicStatEventHandler _m) 
+		{
+			// All six add/remove pairs share one helper list and one connection point, so they all
+			// lock the same object.
+			lock( this)
+			{
+				// The connection point is looked up lazily, on the first subscription and again
+				// after the last one was removed.
+				if (m_ConnectionPoint == null) 
+					Init();
+
+				int cookie = 0;
+
+				_IAdapterEvents_SinkHelper _h = new _IAdapterEvents_SinkHelper();
+
+				// The sink is advised before its delegate is set. A notification arriving before
+				// the delegate is set meets a null field and is dropped. If Advise throws, the
+				// helper was never added to the list, so there is nothing to undo.
+				m_ConnectionPoint.Advise( _h , out cookie);
+				_h.m_dwCookie = cookie;
+				_h.m_MicStatDelegate = _m;
+				m_aEventSinkHelpers.Add( _h);
+
+			}
+
+		}
+		public void remove_MicStat( _IAdapterEvents_MicStatEventHandler _m) 
+		{
+			lock( this)
+			{
+				// A null list means there was never a subscription or the last one was released.
+				// Removing is then a no-op.
+				if (m_aEventSinkHelpers == null) 
+					return;
+
+			
+				// The count is read once. The loop breaks right after RemoveAt, so the removal
+				// never shifts an index the loop still uses.
+				int HelperCount = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < HelperCount; ++i)
+				{
+					_IAdapterEvents_SinkHelper _h  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
+
+					// Helpers are matched by delegate equality, and the loop stops at the first
+					// match. A handler added twice needs two removes, one for each Advise.
+					if ((_h.m_MicStatDelegate != null)  && _h.m_MicStatDelegate.Equals(_m)) 
+					{
+						m_aEventSinkHelpers.RemoveAt( i);
+						// Unadvise uses the cookie stored when this helper was advised.
+						m_ConnectionPoint.Unadvise( _h.m_dwCookie);
+
+						// HelperCount was read before RemoveAt, so 1 here means the list is now
+						// empty. The connection point is released and both fields are nulled so
+						// the next add runs Init again.
+						if (HelperCount == 1)
+						{
+							// The runtime reference is released, and the field is nulled so the
+							// released object is not used again.
+							System.Runtime.InteropServices.Marshal.ReleaseComObject( m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+				}
+			}
+		}
+
+		public void add_MicStatEx( _IAdapterEvents_MicStatExEventHandler _m) 
+		{
+			lock( this)
+			{
+				if (m_ConnectionPoint == null) 
+					Init();
+
+				int cookie = 0;
+
+				_IAdapterEvents_SinkHelper _h = new _IAdapterEvents_SinkHelper();
+
+				m_ConnectionPoint.Advise( _h , out cookie);
+				_h.m_dwCookie = cookie;
+				_h.m_MicStatExDelegate = _m;
+				m_aEventSinkHelpers.Add( _h);
+
+			}
+
+		}
+		public void remove_MicStatEx( _IAdapterEvents_MicStatExEventHandler _m) 
+		{
+			lock( this)
+			{
+				if (m_aEventSinkHelpers == null) 
+					return;
+
+			
+				int HelperCount = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < HelperCount; ++i)
+				{
+					_IAdapterEvents_SinkHelper _h  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
+
+					if ((_h.m_MicStatExDelegate != null)  && _h.m_MicStatExDelegate.Equals(_m)) 
+					{
+						m_aEventSinkHelpers.RemoveAt( i);
+						m_ConnectionPoint.Unadvise( _h.m_dwCookie);
+
+						if (HelperCount == 1)
+						{
+							System.Runtime.InteropServices.Marshal.ReleaseComObject( m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+				}
+			}
+		}
+
+		public void add_MicStatString( _IAdapterEvents_MicStatStringEventHandler _m) 
+		{
+			lock( this)
+			{
+				if (m_ConnectionPoint == null) 
+					Init();
+
+				int cookie = 0;
+
+				_IAdapterEvents_SinkHelper _h = new _IAdapterEvents_SinkHelper();
+
+				m_ConnectionPoint.Advise( _h , out cookie);
+				_h.m_dwCookie = cookie;
+				_h.m_MicStatStringDelegate = _m;
+				m_aEventSinkHelpers.Add( _h);
+
+			}
+
+		}
+		public void remove_MicStatString( _IAdapterEvents_MicStatStringEventHandler _m) 
+		{
+			lock( this)
+			{
+				if (m_aEventSinkHelpers == null) 
+					return;
+
+			
+				int HelperCount = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < HelperCount; ++i)
+				{
+					_IAdapterEvents_SinkHelper _h  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
+
+					if ((_h.m_MicStatStringDelegate != null)  && _h.m_MicStatStringDelegate.Equals(_m)) 
+					{
+						m_aEventSinkHelpers.RemoveAt( i);
+						m_ConnectionPoint.Unadvise( _h.m_dwCookie);
+
+						if (HelperCount == 1)
+						{
+							System.Runtime.InteropServices.Marshal.ReleaseComObject( m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+				}
+			}
+		}
+
+		public void add_MicStatHW( _IAdapterEvents_MicStatHWEventHandler _m) 
+		{
+			lock( this)
+			{
+				if (m_ConnectionPoint == null) 
+					Init();
+
+				int cookie = 0;
+
+				_IAdapterEvents_SinkHelper _h = new _IAdapterEvents_SinkHelper();
+
+				m_ConnectionPoint.Advise( _h , out cookie);
+				_h.m_dwCookie = cookie;
+				_h.m_MicStatHWDelegate = _m;
+				m_aEventSinkHelpers.Add( _h);
+
+			}
+
+		}
+		public void remove_MicStatHW( _IAdapterEvents_MicStatHWEventHandler _m) 
+		{
+			lock( this)
+			{
+				if (m_aEventSinkHelpers == null) 
+					return;
+
+			
+				int HelperCount = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < HelperCount; ++i)
+				{
+					_IAdapterEvents_SinkHelper _h  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
+
+					if ((_h.m_MicStatHWDelegate != null)  && _h.m_MicStatHWDelegate.Equals(_m)) 
+					{
+						m_aEventSinkHelpers.RemoveAt( i);
+						m_ConnectionPoint.Unadvise( _h.m_dwCookie);
+
+						if (HelperCount == 1)
+						{
+							System.Runtime.InteropServices.Marshal.ReleaseComObject( m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+				}
+			}
+		}
+
+		public void add_MicStatDebug( _IAdapterEvents_MicStatDebugEventHandler _m) 
+		{
+			lock( this)
+			{
+				if (m_ConnectionPoint == null) 
+					Init();
+
+				int cookie = 0;
+
+				_IAdapterEvents_SinkHelper _h = new _IAdapterEvents_SinkHelper();
+
+				m_ConnectionPoint.Advise( _h , out cookie);
+				_h.m_dwCookie = cookie;
+				_h.m_MicStatDebugDelegate = _m;
+				m_aEventSinkHelpers.Add( _h);
+
+			}
+
+		}
+		public void remove_MicStatDebug( _IAdapterEvents_MicStatDebugEventHandler _m) 
+		{
+			lock( this)
+			{
+				if (m_aEventSinkHelpers == null) 
+					return;
+
+			
+				int HelperCount = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < HelperCount; ++i)
+				{
+					_IAdapterEvents_SinkHelper _h  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
+
+					if ((_h.m_MicStatDebugDelegate != null)  && _h.m_MicStatDebugDelegate.Equals(_m)) 
+					{
+						m_aEventSinkHelpers.RemoveAt( i);
+						m_ConnectionPoint.Unadvise( _h.m_dwCookie);
+
+						if (HelperCount == 1)
+						{
+							System.Runtime.InteropServices.Marshal.ReleaseComObject( m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+				}
+			}
+		}
+
+		public void add_MicStatStringEx( _IAdapterEvents_MicStatStringExEventHandler _m) 
+		{
+			lock( this)
+			{
+				if (m_ConnectionPoint == null) 
+					Init();
+
+				int cookie = 0;
+
+				_IAdapterEvents_SinkHelper _h = new _IAdapterEvents_SinkHelper();
+
+				m_ConnectionPoint.Advise( _h , out cookie);
+				_h.m_dwCookie = cookie;
+				_h.m_MicStatStringExDelegate = _m;
+				m_aEventSinkHelpers.Add( _h);
+
+			}
+
+		}
+		public void remove_MicStatStringEx( _IAdapterEvents_MicStatStringExEventHandler _m) 
+		{
+			lock( this)
+			{
+				if (m_aEventSinkHelpers == null) 
+					return;
+
+			
+				int HelperCount = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < HelperCount; ++i)
+				{
+					_IAdapterEvents_SinkHelper _h  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
+
+					if ((_h.m_MicStatStringExDelegate != null)  && _h.m_MicStatStringExDelegate.Equals(_m)) 
+					{
+						m_aEventSinkHelpers.RemoveAt( i);
+						m_ConnectionPoint.Unadvise( _h.m_dwCookie);
+
+						if (HelperCount == 1)
+						{
+							System.Runtime.InteropServices.Marshal.ReleaseComObject( m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+				}
+			}
+		}
+
+		//
+		// Constructor
+		//
+
+		public _IAdapterEvents_EventProvider( System.Object obj)
+		{
+			// The cast queries the COM object for IConnectionPointContainer and throws if the
+			// object does not support it.
+			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) obj ;
+		}
+
+		public void Dispose() 
+		{ 
+			Finalize() ;
+
+			// Cleanup has already run by this point, so the finalizer is suppressed to keep it
+			// from running a second time.
+			System.GC.SuppressFinalize(this); 
+		} 
+
+	}
+
+	#endregion	
+ 
+	#region '_IHIDMicEvents'
+
+	/// <summary>
+	/// This sink has no event methods. It carries only the cookie for its Advise call.
+	/// </summary>
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+	[System.Runtime.InteropServices.ClassInterface( System.Runtime.InteropServices.ClassInterfaceType.None)]
+	public sealed class _IHIDMicEvents_SinkHelper : _IHIDMicEvents
+	{
+
+		public	int 	m_dwCookie;
+		internal _IHIDMicEvents_SinkHelper()
+		{
+			m_dwCookie = 0;
+			
+		}
+	}
+
+
+	/// <summary>
+	/// EventProvider implementation for _IHIDMicEvents
+	/// </summary>
+	internal sealed partial class _IHIDMicEvents_EventProvider: _IHIDMicEvents_Event , System.IDisposable
+	{
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+		private void Init()
+		{
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
+			// This is the IID of the outgoing interface looked up in the component's container.
+			System.Guid g = new System.Guid( new byte[]{ 0x78, 0x23, (byte)0xCC, 0x08, 0x61, (byte)0xED, (byte)0xAC, 0x44, (byte)0xA4, 0x2D, (byte)0xFC, 0x51, 0x59, 0x6B, 0x2F, 0x3C}) ;;
+			m_ConnectionPointContainer.FindConnectionPoint( ref g, out pCP);
+			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP ;
+			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+		//
+		// Constructor
+		//
+
+		public _IHIDMicEvents_EventProvider( System.Object obj)
+		{
+			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) obj ;
+		}
+
+		public void Dispose() 
+		{ 
+			Finalize() ;
+
+			System.GC.SuppressFinalize(this); 
+		} 
+
+	}
+	#endregion	
+}

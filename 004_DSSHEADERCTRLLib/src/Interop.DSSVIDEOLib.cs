@@ -1,0 +1,50 @@
+namespace DSSHEADERCTRLLib
+{
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed partial class _IDssFendatraConfEvents_SinkHelper : _IDssFendatraConfEvents
+    {
+
+        public void OnError(string a, int b)
+        {
+            if ((m_OnErrorDelegate != null))
+            {
+                m_OnErrorDelegate(a, b);
+                return;
+            }
+        }
+
+        public void OnFendatraStatusChange(string a, string b)
+        {
+            if ((m_OnFendatraStatusChangeDelegate != null))
+            {
+                m_OnFendatraStatusChangeDelegate(a, b);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// Arguments pass through unchanged and unchecked.
+        /// </summary>
+        public void OnFendatraDeviceChange(string a, int b, int c)
+        {
+            if ((m_OnFendatraDeviceChangeDelegate != null))
+            {
+                m_OnFendatraDeviceChangeDelegate(a, b, c);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// Starts with cookie 0 and no handlers, so events arriving before any handler is
+        /// registered are ignored.
+        /// </summary>
+        internal _IDssFendatraConfEvents_SinkHelper()
+        {
+            m_dwCookie = 0;
+            m_OnErrorDelegate = null;
+            m_OnFendatraStatusChangeDelegate = null;
+            m_OnFendatraDeviceChangeDelegate = null;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace USBMICCTRLLib
+{
+	/// <summary>
+	/// Must stay in step with the DispId attributes on _IAdapterEvents.
+	/// </summary>
+	public enum tagADAPTER_EVENT_DISPIDS
+	{
+		ADAPTEREVENTID_MICSTAT = 1,
+		ADAPTEREVENTID_MICSTAT_EX,
+		ADAPTEREVENTID_MICSTAT_STRING,
+		ADAPTEREVENTID_MICSTAT_HW,
+		ADAPTEREVENTID_MICSTAT_DEBUG,
+		ADAPTEREVENTID_MICSTAT_STRINGEX,
+		ADAPTEREVENTID_MAX = 6
+	}
+}

@@ -1,0 +1,10 @@
+namespace USBMICCTRLLib
+{
+	public enum tagADAPTER_OPTIONS
+	{
+		ADAPTER_NO,
+		ADAPTER_YES,
+		ADAPTER_QUEST,
+		ADAPTER_ALWAYS
+	}
+}

@@ -1,0 +1,14 @@
+namespace USBMICCTRLLib
+{
+	public enum tagPREDEFINED_EXCHANGES
+	{
+		PREDEFINED_EXCHANGE_NONE,
+		PREDEFINED_EXCHANGE_RL,
+		PREDEFINED_EXCHANGE_F1F3,
+		PREDEFINED_EXCHANGE_F3F1,
+		/// <summary>
+		/// LAST equals F3F1, so it is inclusive.
+		/// </summary>
+		PREDEFINED_EXCHANGE_LAST = 3
+	}
+}
