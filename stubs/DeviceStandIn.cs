@@ -17,6 +17,7 @@ namespace Stubs
         const int CONNECT_E_NOCONNECTION = unchecked((int)0x80040200);
 
         readonly Dictionary<Guid, ConnectionPoint> points = new Dictionary<Guid, ConnectionPoint>();
+        readonly Dictionary<Type, object> providers = new Dictionary<Type, object>();
 
         /// <param name="sourceInterfaces">The source interfaces that the coclass's ComSourceInterfaces names.</param>
         public DeviceStandIn(params Type[] sourceInterfaces)
@@ -43,12 +44,17 @@ namespace Stubs
 
         /// <summary>
         /// What the COM runtime does on Windows when a program subscribes to a COM object's events:
-        /// creates the event provider that TEvents' ComEventInterface names, for this object.
+        /// creates the event provider that TEvents' ComEventInterface names, for this object, and
+        /// keeps it as long as the object, one per event interface.
         /// </summary>
         public TEvents Events<TEvents>()
         {
-            Type provider = typeof(TEvents).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider;
-            return (TEvents)Activator.CreateInstance(provider, this);
+            if (!providers.TryGetValue(typeof(TEvents), out object provider))
+            {
+                Type type = typeof(TEvents).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider;
+                providers.Add(typeof(TEvents), provider = Activator.CreateInstance(type, this));
+            }
+            return (TEvents)provider;
         }
 
         static COMException NoConnection() => new COMException("No connection point for this interface or cookie.", CONNECT_E_NOCONNECTION);
