@@ -2,8 +2,14 @@
 using System;
 using Stubs;
 using HID = HIDMICCTRLLib;
+using Server = ADAPTERSERVERLib;
 
 // HID microphone: the play button.
 var hidMic = new DeviceStandIn(typeof(HID._IAdapterEvents), typeof(HID._IHIDMicEvents));
 hidMic.Events<HID._IAdapterEvents_Event>().add_MicStat((code, name) => Console.WriteLine($"HID microphone: MicStat {code} {name}"));
 hidMic.Raise<HID._IAdapterEvents>(s => s.MicStat((int)HID.tagMICSTAT.MICSTAT_PLAY, nameof(HID.tagMICSTAT.MICSTAT_PLAY)));
+
+// Adapter server: a long click on the record button.
+var adapter = new DeviceStandIn(typeof(Server._IAdapterEvents), typeof(Server._IAdapterControlEvents));
+adapter.Events<Server._IAdapterEvents_Event>().MicStatEx += (code, click, name) => Console.WriteLine($"Adapter server: MicStatEx {code} {(Server.tagMICSTAT_CLICKTYPE)click} {name}");
+adapter.Raise<Server._IAdapterEvents>(s => s.MicStatEx((int)Server.tagMICSTAT.MICSTAT_REC, (int)Server.tagMICSTAT_CLICKTYPE.MICSTAT_LONGCLICK, nameof(Server.tagMICSTAT.MICSTAT_REC)));

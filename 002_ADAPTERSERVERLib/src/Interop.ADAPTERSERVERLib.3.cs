@@ -16,9 +16,9 @@ namespace ADAPTERSERVERLib
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IAdapterControl CreateAdapter(out bool bCreatedForMe, [In] bool bForceCreateNewControl = false);
         /// <summary>
-        /// Indexer parameter name is kept as declared; it is passed by position to the COM getter
-        /// and returns an IAdapterControl.
+        /// IAdapterControlManager's getter method (DispId 1); bCreatedForMe comes back as an out
+        /// parameter, and the result is an IAdapterControl.
         /// </summary>
-        extern IAdapterControl IAdapterControlManager.this[int bCreatedForMe] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)] [return: MarshalAs(UnmanagedType.Interface)] extern IAdapterControl IAdapterControlManager.get_AdapterControl(out int bCreatedForMe);
     }
 }
