@@ -3,6 +3,7 @@ using System;
 using Stubs;
 using HID = HIDMICCTRLLib;
 using Server = ADAPTERSERVERLib;
+using Serial = COMMICCTRLLib;
 
 // HID microphone: the play button.
 var hidMic = new DeviceStandIn(typeof(HID._IAdapterEvents), typeof(HID._IHIDMicEvents));
@@ -13,3 +14,8 @@ hidMic.Raise<HID._IAdapterEvents>(s => s.MicStat((int)HID.tagMICSTAT.MICSTAT_PLA
 var adapter = new DeviceStandIn(typeof(Server._IAdapterEvents), typeof(Server._IAdapterControlEvents));
 adapter.Events<Server._IAdapterEvents_Event>().MicStatEx += (code, click, name) => Console.WriteLine($"Adapter server: MicStatEx {code} {(Server.tagMICSTAT_CLICKTYPE)click} {name}");
 adapter.Raise<Server._IAdapterEvents>(s => s.MicStatEx((int)Server.tagMICSTAT.MICSTAT_REC, (int)Server.tagMICSTAT_CLICKTYPE.MICSTAT_LONGCLICK, nameof(Server.tagMICSTAT.MICSTAT_REC)));
+
+// Serial microphone: the hardware reports a new firmware string.
+var serialMic = new DeviceStandIn(typeof(Serial._IAdapterEvents), typeof(Serial._ICOMAdapterEvents));
+serialMic.Events<Serial._IAdapterEvents_Event>().add_MicStatHW((hw, lastHW) => Console.WriteLine($"Serial microphone: MicStatHW {hw} (was {lastHW})"));
+serialMic.Raise<Serial._IAdapterEvents>(s => s.MicStatHW("V2.10", "V2.00"));
