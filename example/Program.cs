@@ -4,6 +4,7 @@ using Stubs;
 using HID = HIDMICCTRLLib;
 using Server = ADAPTERSERVERLib;
 using Serial = COMMICCTRLLib;
+using Dss = DSSHEADERCTRLLib;
 
 // HID microphone: the play button.
 var hidMic = new DeviceStandIn(typeof(HID._IAdapterEvents), typeof(HID._IHIDMicEvents));
@@ -19,3 +20,8 @@ adapter.Raise<Server._IAdapterEvents>(s => s.MicStatEx((int)Server.tagMICSTAT.MI
 var serialMic = new DeviceStandIn(typeof(Serial._IAdapterEvents), typeof(Serial._ICOMAdapterEvents));
 serialMic.Events<Serial._IAdapterEvents_Event>().add_MicStatHW((hw, lastHW) => Console.WriteLine($"Serial microphone: MicStatHW {hw} (was {lastHW})"));
 serialMic.Raise<Serial._IAdapterEvents>(s => s.MicStatHW("V2.10", "V2.00"));
+
+// Recorder configuration: the recorder's drive arrives.
+var recorder = new DeviceStandIn(typeof(Dss._IDssFendatraConfEvents));
+recorder.Events<Dss._IDssFendatraConfEvents_Event>().add_OnFendatraDeviceChange((drive, arriving, ours) => Console.WriteLine($"Recorder: OnFendatraDeviceChange drive {drive}, arriving {arriving}, ours {ours}"));
+recorder.Raise<Dss._IDssFendatraConfEvents>(s => s.OnFendatraDeviceChange("E:", 1, 1));

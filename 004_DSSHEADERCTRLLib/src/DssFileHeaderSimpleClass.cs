@@ -5,7 +5,7 @@ namespace DSSHEADERCTRLLib
     using System.Runtime.InteropServices;
 
     [ComImport, ComSourceInterfaces("DSSHEADERCTRLLib._IDssFileHeaderSimpleEvents\0\0"), Guid("015BF2BE-2C42-4702-AF89-99EE53F41013"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
-    public class DssFileHeaderSimpleClass : IDssFileHeaderSimple8, DssFileHeaderSimple, _IDssFileHeaderSimpleEvents_Event, IDssFileHeaderSimple7, IDssFileHeaderSimple6, IDssFileHeaderSimple5, IDssFileHeaderSimple4, IDssFileHeaderSimple3, IDssFileHeaderSimple2, IDssFileHeaderSimple
+    public partial class DssFileHeaderSimpleClass : IDssFileHeaderSimple8, DssFileHeaderSimple, _IDssFileHeaderSimpleEvents_Event, IDssFileHeaderSimple7, IDssFileHeaderSimple6, IDssFileHeaderSimple5, IDssFileHeaderSimple4, IDssFileHeaderSimple3, IDssFileHeaderSimple2, IDssFileHeaderSimple
     {
         /// <summary>
         /// This member is not marked PreserveSig, so a failing HRESULT from the call itself is

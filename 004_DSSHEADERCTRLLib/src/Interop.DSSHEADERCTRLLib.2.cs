@@ -19,7 +19,7 @@ namespace DSSHEADERCTRLLib
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("DSSHEADERCTRLLib._IDssFendatraConfEvents\0\0")]
-    public class DssFendatraConfExClass : IDssFendatraConfEx5, DssFendatraConfEx, _IDssFendatraConfEvents_Event, IDssFendatraConfEx4, IDssFendatraConfEx3, IDssFendatraConfEx2, IDssFendatraConfEx
+    public partial class DssFendatraConfExClass : IDssFendatraConfEx5, DssFendatraConfEx, _IDssFendatraConfEvents_Event, IDssFendatraConfEx4, IDssFendatraConfEx3, IDssFendatraConfEx2, IDssFendatraConfEx
     {
         
         /// <summary>

@@ -13,7 +13,7 @@ namespace DSSHEADERCTRLLib
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("DSSHEADERCTRLLib._IDssFendatraConfEvents\0\0")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class DssFendatraConfClass : IDssFendatraConf3, DssFendatraConf, _IDssFendatraConfEvents_Event, IDssFendatraConf2, IDssFendatraConf
+    public partial class DssFendatraConfClass : IDssFendatraConf3, DssFendatraConf, _IDssFendatraConfEvents_Event, IDssFendatraConf2, IDssFendatraConf
     {
         /// <summary>
         /// Opens the recorder given as a drive string; the error code comes back through the out
