@@ -5,6 +5,7 @@ using HID = HIDMICCTRLLib;
 using Server = ADAPTERSERVERLib;
 using Serial = COMMICCTRLLib;
 using Dss = DSSHEADERCTRLLib;
+using Usb = USBMICCTRLLib;
 
 // HID microphone: the play button.
 var hidMic = new DeviceStandIn(typeof(HID._IAdapterEvents), typeof(HID._IHIDMicEvents));
@@ -25,3 +26,8 @@ serialMic.Raise<Serial._IAdapterEvents>(s => s.MicStatHW("V2.10", "V2.00"));
 var recorder = new DeviceStandIn(typeof(Dss._IDssFendatraConfEvents));
 recorder.Events<Dss._IDssFendatraConfEvents_Event>().add_OnFendatraDeviceChange((drive, arriving, ours) => Console.WriteLine($"Recorder: OnFendatraDeviceChange drive {drive}, arriving {arriving}, ours {ours}"));
 recorder.Raise<Dss._IDssFendatraConfEvents>(s => s.OnFendatraDeviceChange("E:", 1, 1));
+
+// USB microphone: a double click on the F2 button.
+var usbMic = new DeviceStandIn(typeof(Usb._IAdapterEvents), typeof(Usb._IUSBMicEvents));
+usbMic.Events<Usb._IAdapterEvents_Event>().add_MicStatEx((code, click, name) => Console.WriteLine($"USB microphone: MicStatEx {(Usb.tagMICSTAT)code} {(Usb.tagMICSTAT_CLICKTYPE)click} {name}"));
+usbMic.Raise<Usb._IAdapterEvents>(s => s.MicStatEx((int)Usb.tagMICSTAT.MICSTAT_F2, (int)Usb.tagMICSTAT_CLICKTYPE.MICSTAT_DBLCLICK, "F2"));

@@ -15,7 +15,7 @@ namespace USBMICCTRLLib
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces("USBMICCTRLLib._IAdapterEvents\0USBMICCTRLLib._IUSBMicEvents\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
-    public class USBMicClass : IUSBMic3, USBMic, _IAdapterEvents_Event, IUSBMic2, IUSBMic, IUsbAdapter2, IUsbAdapter, IAdapter3, IAdapter2, IAdapter, IScanBarcode, _IUSBMicEvents_Event
+    public partial class USBMicClass : IUSBMic3, USBMic, _IAdapterEvents_Event, IUSBMic2, IUSBMic, IUsbAdapter2, IUsbAdapter, IAdapter3, IAdapter2, IAdapter, IScanBarcode, _IUSBMicEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]
         public virtual extern void Close();

@@ -1,0 +1,419 @@
+namespace USBMICCTRLLib {
+
+	[System.Runtime.InteropServices.ClassInterface( System.Runtime.InteropServices.ClassInterfaceType.None)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+	public sealed class _IAdapterEvents_SinkHelper :_IAdapterEvents
+	{
+
+		public	_IAdapterEvents_MicStatEventHandler 	m_MicStatDelegate;
+		public	_IAdapterEvents_MicStatExEventHandler 	m_MicStatExDelegate;
+		public	_IAdapterEvents_MicStatStringEventHandler 	m_MicStatStringDelegate;
+		public	_IAdapterEvents_MicStatHWEventHandler 	m_MicStatHWDelegate;
+		public	_IAdapterEvents_MicStatDebugEventHandler 	m_MicStatDebugDelegate;
+		public	_IAdapterEvents_MicStatStringExEventHandler 	m_MicStatStringExDelegate;
+		public	int 	m_dwCookie;
+
+		public void MicStat( int  a, string  b)
+		{
+			if (m_MicStatDelegate != null) 
+				m_MicStatDelegate( a,  b);
+			return ;
+		}
+
+		public void MicStatEx( int  a, int  b, string  c)
+		{
+			if (m_MicStatExDelegate != null) 
+				m_MicStatExDelegate( a,  b,  c);
+			return ;
+		}
+
+		public void MicStatString( string  a, string  b)
+		{
+			if (m_MicStatStringDelegate != null) 
+				m_MicStatStringDelegate( a,  b);
+			return ;
+		}
+
+		public void MicStatHW( string  a, string  b)
+		{
+			if (m_MicStatHWDelegate != null) 
+				m_MicStatHWDelegate( a,  b);
+			return ;
+		}
+
+		public void MicStatDebug( int  a, string  b)
+		{
+			if (m_MicStatDebugDelegate != null) 
+				m_MicStatDebugDelegate( a,  b);
+			return ;
+		}
+
+		public void MicStatStringEx( string  a, string  b)
+		{
+			if (m_MicStatStringExDelegate != null) 
+				m_MicStatStringExDelegate( a,  b);
+			return ;
+		}
+		internal _IAdapterEvents_SinkHelper()
+		{
+			m_dwCookie = 0;
+			m_MicStatDelegate = null;
+			m_MicStatExDelegate = null;
+			m_MicStatStringDelegate = null;
+			m_MicStatHWDelegate = null;
+			m_MicStatDebugDelegate = null;
+			m_MicStatStringExDelegate = null;
+		}
+	}
+
+	internal sealed class _IAdapterEvents_EventProvider: _IAdapterEvents_Event , System.IDisposable
+	{
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+		private void Init()
+		{
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
+			System.Guid g = new System.Guid( new byte[]{ 0x2F, 0x8A, (byte)0x7B, (byte)0xDA, (byte)0xAB, (byte)0x00, 0x02, 0x40, (byte)0x98, (byte)0x91, 0x3E, 0x35, (byte)0x95, (byte)0xDF, (byte)0xE9, 0x25}) ;;
+			m_ConnectionPointContainer.FindConnectionPoint( ref g, out pCP);
+			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP ;
+			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+
+		public void add_MicStat( _IAdapterEvents_MicStatEventHandler _m) 
+		{
+			lock( this)
+			{
+				if (m_ConnectionPoint == null) 
+					Init();
+
+				int cookie = 0;
+
+				_IAdapterEvents_SinkHelper _h = new _IAdapterEvents_SinkHelper();
+
+				m_ConnectionPoint.Advise( _h , out cookie);
+				_h.m_dwCookie = cookie;
+				_h.m_MicStatDelegate = _m;
+				m_aEventSinkHelpers.Add( _h);
+
+			}
+
+		}
+		public void remove_MicStat( _IAdapterEvents_MicStatEventHandler _m) 
+		{
+			lock( this)
+			{
+				if (m_aEventSinkHelpers == null) 
+					return;
+
+				int HelperCount = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < HelperCount; ++i)
+				{
+					_IAdapterEvents_SinkHelper _h  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
+
+					if ((_h.m_MicStatDelegate != null)  && _h.m_MicStatDelegate.Equals(_m)) 
+					{
+						m_aEventSinkHelpers.RemoveAt( i);
+						m_ConnectionPoint.Unadvise( _h.m_dwCookie);
+
+						if (HelperCount == 1)
+						{
+							System.Runtime.InteropServices.Marshal.ReleaseComObject( m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+				}
+			}
+		}
+
+		public void add_MicStatEx( _IAdapterEvents_MicStatExEventHandler _m) 
+		{
+			lock( this)
+			{
+				if (m_ConnectionPoint == null) 
+					Init();
+
+				int cookie = 0;
+
+				_IAdapterEvents_SinkHelper _h = new _IAdapterEvents_SinkHelper();
+
+				m_ConnectionPoint.Advise( _h , out cookie);
+				_h.m_dwCookie = cookie;
+				_h.m_MicStatExDelegate = _m;
+				m_aEventSinkHelpers.Add( _h);
+
+			}
+
+		}
+		public void remove_MicStatEx( _IAdapterEvents_MicStatExEventHandler _m) 
+		{
+			lock( this)
+			{
+				if (m_aEventSinkHelpers == null) 
+					return;
+
+				int HelperCount = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < HelperCount; ++i)
+				{
+					_IAdapterEvents_SinkHelper _h  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
+
+					if ((_h.m_MicStatExDelegate != null)  && _h.m_MicStatExDelegate.Equals(_m)) 
+					{
+						m_aEventSinkHelpers.RemoveAt( i);
+						m_ConnectionPoint.Unadvise( _h.m_dwCookie);
+
+						if (HelperCount == 1)
+						{
+							System.Runtime.InteropServices.Marshal.ReleaseComObject( m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+				}
+			}
+		}
+
+		public void add_MicStatString( _IAdapterEvents_MicStatStringEventHandler _m) 
+		{
+			lock( this)
+			{
+				if (m_ConnectionPoint == null) 
+					Init();
+
+				int cookie = 0;
+
+				_IAdapterEvents_SinkHelper _h = new _IAdapterEvents_SinkHelper();
+
+				m_ConnectionPoint.Advise( _h , out cookie);
+				_h.m_dwCookie = cookie;
+				_h.m_MicStatStringDelegate = _m;
+				m_aEventSinkHelpers.Add( _h);
+
+			}
+
+		}
+		public void remove_MicStatString( _IAdapterEvents_MicStatStringEventHandler _m) 
+		{
+			lock( this)
+			{
+				if (m_aEventSinkHelpers == null) 
+					return;
+
+				int HelperCount = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < HelperCount; ++i)
+				{
+					_IAdapterEvents_SinkHelper _h  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
+
+					if ((_h.m_MicStatStringDelegate != null)  && _h.m_MicStatStringDelegate.Equals(_m)) 
+					{
+						m_aEventSinkHelpers.RemoveAt( i);
+						m_ConnectionPoint.Unadvise( _h.m_dwCookie);
+
+						if (HelperCount == 1)
+						{
+							System.Runtime.InteropServices.Marshal.ReleaseComObject( m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+				}
+			}
+		}
+
+		public void add_MicStatHW( _IAdapterEvents_MicStatHWEventHandler _m) 
+		{
+			lock( this)
+			{
+				if (m_ConnectionPoint == null) 
+					Init();
+
+				int cookie = 0;
+
+				_IAdapterEvents_SinkHelper _h = new _IAdapterEvents_SinkHelper();
+
+				m_ConnectionPoint.Advise( _h , out cookie);
+				_h.m_dwCookie = cookie;
+				_h.m_MicStatHWDelegate = _m;
+				m_aEventSinkHelpers.Add( _h);
+
+			}
+
+		}
+		public void remove_MicStatHW( _IAdapterEvents_MicStatHWEventHandler _m) 
+		{
+			lock( this)
+			{
+				if (m_aEventSinkHelpers == null) 
+					return;
+
+				int HelperCount = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < HelperCount; ++i)
+				{
+					_IAdapterEvents_SinkHelper _h  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
+
+					if ((_h.m_MicStatHWDelegate != null)  && _h.m_MicStatHWDelegate.Equals(_m)) 
+					{
+						m_aEventSinkHelpers.RemoveAt( i);
+						m_ConnectionPoint.Unadvise( _h.m_dwCookie);
+
+						if (HelperCount == 1)
+						{
+							System.Runtime.InteropServices.Marshal.ReleaseComObject( m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+				}
+			}
+		}
+
+		public void add_MicStatDebug( _IAdapterEvents_MicStatDebugEventHandler _m) 
+		{
+			lock( this)
+			{
+				if (m_ConnectionPoint == null) 
+					Init();
+
+				int cookie = 0;
+
+				_IAdapterEvents_SinkHelper _h = new _IAdapterEvents_SinkHelper();
+
+				m_ConnectionPoint.Advise( _h , out cookie);
+				_h.m_dwCookie = cookie;
+				_h.m_MicStatDebugDelegate = _m;
+				m_aEventSinkHelpers.Add( _h);
+
+			}
+
+		}
+		public void remove_MicStatDebug( _IAdapterEvents_MicStatDebugEventHandler _m) 
+		{
+			lock( this)
+			{
+				if (m_aEventSinkHelpers == null) 
+					return;
+
+				int HelperCount = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < HelperCount; ++i)
+				{
+					_IAdapterEvents_SinkHelper _h  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
+
+					if ((_h.m_MicStatDebugDelegate != null)  && _h.m_MicStatDebugDelegate.Equals(_m)) 
+					{
+						m_aEventSinkHelpers.RemoveAt( i);
+						m_ConnectionPoint.Unadvise( _h.m_dwCookie);
+
+						if (HelperCount == 1)
+						{
+							System.Runtime.InteropServices.Marshal.ReleaseComObject( m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+				}
+			}
+		}
+
+		public void add_MicStatStringEx( _IAdapterEvents_MicStatStringExEventHandler _m) 
+		{
+			lock( this)
+			{
+				if (m_ConnectionPoint == null) 
+					Init();
+
+				int cookie = 0;
+
+				_IAdapterEvents_SinkHelper _h = new _IAdapterEvents_SinkHelper();
+
+				m_ConnectionPoint.Advise( _h , out cookie);
+				_h.m_dwCookie = cookie;
+				_h.m_MicStatStringExDelegate = _m;
+				m_aEventSinkHelpers.Add( _h);
+
+			}
+
+		}
+		public void remove_MicStatStringEx( _IAdapterEvents_MicStatStringExEventHandler _m) 
+		{
+			lock( this)
+			{
+				if (m_aEventSinkHelpers == null) 
+					return;
+
+				int HelperCount = m_aEventSinkHelpers.Count;
+
+				for (int i = 0; i < HelperCount; ++i)
+				{
+					_IAdapterEvents_SinkHelper _h  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
+
+					if ((_h.m_MicStatStringExDelegate != null)  && _h.m_MicStatStringExDelegate.Equals(_m)) 
+					{
+						m_aEventSinkHelpers.RemoveAt( i);
+						m_ConnectionPoint.Unadvise( _h.m_dwCookie);
+
+						if (HelperCount == 1)
+						{
+							System.Runtime.InteropServices.Marshal.ReleaseComObject( m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+				}
+			}
+		}
+
+		public _IAdapterEvents_EventProvider( System.Object obj)
+		{
+			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) obj ;
+		}
+
+		/// <summary>
+		/// The cleanup that Dispose runs: every helper still advised is unadvised with its cookie,
+		/// and the connection point is released. Exceptions are swallowed, as in a finalizer.
+		/// </summary>
+		void Finalize()
+		{
+			lock( this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int HelperCount = m_aEventSinkHelpers.Count;
+
+						for (int i = 0; i < HelperCount; ++i)
+						{
+							_IAdapterEvents_SinkHelper _h  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
+							m_ConnectionPoint.Unadvise( _h.m_dwCookie);
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject( m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+			}
+		}
+
+		public void Dispose() 
+		{ 
+			Finalize() ;
+
+			System.GC.SuppressFinalize(this); 
+		} 
+
+	}
+}
