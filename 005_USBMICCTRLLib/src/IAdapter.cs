@@ -3,8 +3,8 @@ using System.Runtime.InteropServices;
 namespace USBMICCTRLLib
 {
 	/// <summary>
-	/// IAdapter, as the adapter server's type library declares it (002_ADAPTERSERVERLib): same IID,
-	/// members and DispIds, so calls reach the same slots.
+	/// IAdapter as the adapter server declares it (002_ADAPTERSERVERLib): the same IID, members
+	/// and DispIds, so calls reach the same slots.
 	/// </summary>
 	[ComImport]
 	[Guid("CFC08C14-9401-4AA2-A543-AE38D4CD8249")]

@@ -3,8 +3,8 @@ using System.Runtime.InteropServices;
 namespace USBMICCTRLLib
 {
 	/// <summary>
-	/// IAdapter2, as the adapter server's type library declares it (002_ADAPTERSERVERLib): same IID,
-	/// members and DispIds, so calls reach the same slots.
+	/// IAdapter2 as the adapter server declares it (002_ADAPTERSERVERLib): the same IID, members
+	/// and DispIds, so calls reach the same slots.
 	/// </summary>
 	[ComImport]
 	[Guid("28B30C41-2F03-49FC-A337-0AAFA5B2526B")]

@@ -2,8 +2,8 @@ using System.Runtime.InteropServices;
 namespace USBMICCTRLLib
 {
 	/// <summary>
-	/// IUsbAdapter2, as the adapter server's type library declares it (002_ADAPTERSERVERLib): same IID,
-	/// members and DispIds, so calls reach the same slots.
+	/// IUsbAdapter2 as the adapter server declares it (002_ADAPTERSERVERLib): the same IID, members
+	/// and DispIds, so calls reach the same slots.
 	/// </summary>
 	[ComImport]
 	[Guid("B7FA5B7F-0805-4C7B-89F8-B68F660EAA63")]
