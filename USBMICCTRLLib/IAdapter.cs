@@ -3,13 +3,13 @@ using System.Runtime.InteropServices;
 namespace USBMICCTRLLib
 {
 	/// <summary>
-	/// IAdapter2 as the adapter server declares it (002_ADAPTERSERVERLib): the same IID, members
+	/// IAdapter as the adapter server declares it (ADAPTERSERVERLib): the same IID, members
 	/// and DispIds, so calls reach the same slots.
 	/// </summary>
 	[ComImport]
-	[Guid("28B30C41-2F03-49FC-A337-0AAFA5B2526B")]
+	[Guid("CFC08C14-9401-4AA2-A543-AE38D4CD8249")]
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
-	public interface IAdapter2 : IAdapter
+	public interface IAdapter
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]
 		void Close();
@@ -47,15 +47,5 @@ namespace USBMICCTRLLib
 		int EndMute();
 		[DispId(0x10)]
 		int Mute { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x10)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x10)] [param: In] set; }
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(50)]
-		void Configure([In] int close_if_open = 2, [In] int re_open = 1, [In] int hwndParent = 0);
-		[DispId(0x33)]
-		int IsOpen { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x33)] get; }
-		[DispId(0x36)]
-		int IsConnected { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x36)] get; }
-		[DispId(0x34)]
-		int IsRecHardware { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x34)] get; }
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x35)]
-		int BeginRecordEx([In] int bInsert = 0, [In] int bInfo = 0);
 	}
 }

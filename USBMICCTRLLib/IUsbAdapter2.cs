@@ -2,7 +2,7 @@ using System.Runtime.InteropServices;
 namespace USBMICCTRLLib
 {
 	/// <summary>
-	/// IUsbAdapter2 as the adapter server declares it (002_ADAPTERSERVERLib): the same IID, members
+	/// IUsbAdapter2 as the adapter server declares it (ADAPTERSERVERLib): the same IID, members
 	/// and DispIds, so calls reach the same slots.
 	/// </summary>
 	[ComImport]
