@@ -82,29 +82,29 @@ namespace ADAPTERSERVERLib
         /// Called by the server through COM. The null check drops events meant for the other five
         /// handlers. It also drops any that arrive between Advise and the delegate being stored.
         /// </summary>
-        public void MicStat(int fileHandle, string xml)
+        public void MicStat(int MicStat, string description)
         {
-            if (m_MicStatDelegate != null) m_MicStatDelegate(fileHandle, xml);
+            if (m_MicStatDelegate != null) m_MicStatDelegate(MicStat, description);
         }
-        public void MicStatEx(int fileHandle, int status, string result)
+        public void MicStatEx(int MicStat, int micStatClickType, string description)
         {
-            if (m_MicStatExDelegate != null) m_MicStatExDelegate(fileHandle, status, result);
+            if (m_MicStatExDelegate != null) m_MicStatExDelegate(MicStat, micStatClickType, description);
         }
-        public void MicStatString(string xmlRequest, string status)
+        public void MicStatString(string str, string LastString)
         {
-            if (m_MicStatStringDelegate != null) m_MicStatStringDelegate(xmlRequest, status);
+            if (m_MicStatStringDelegate != null) m_MicStatStringDelegate(str, LastString);
         }
-        public void MicStatHW(string xmlHW, string status)
+        public void MicStatHW(string hw, string lastHW)
         {
-            if (m_MicStatHWDelegate != null) m_MicStatHWDelegate(xmlHW, status);
+            if (m_MicStatHWDelegate != null) m_MicStatHWDelegate(hw, lastHW);
         }
-        public void MicStatDebug(int debugMode, string msg)
+        public void MicStatDebug(int MicStat, string description)
         {
-            if (m_MicStatDebugDelegate != null) m_MicStatDebugDelegate(debugMode, msg);
+            if (m_MicStatDebugDelegate != null) m_MicStatDebugDelegate(MicStat, description);
         }
-        public void MicStatStringEx(string xmlRequest, string xmlReply)
+        public void MicStatStringEx(string str, string LastString)
         {
-            if (m_MicStatStringExDelegate != null) m_MicStatStringExDelegate(xmlRequest, xmlReply);
+            if (m_MicStatStringExDelegate != null) m_MicStatStringExDelegate(str, LastString);
         }
         /// <summary>
         /// Internal so that only the event provider creates sinks.

@@ -45,41 +45,41 @@ namespace COMMICCTRLLib {
         
         public _IAdapterEvents_MicStatStringExEventHandler m_MicStatStringExDelegate;
         
-        public void MicStat(int status, string message) {
+        public void MicStat(int MicStat, string description) {
             // A null delegate means no handler is registered for this event; the notification is
             // dropped silently instead of throwing back into the COM caller.
             if ((this.m_MicStatDelegate != null)) {
-                this.m_MicStatDelegate(status, message);
+                this.m_MicStatDelegate(MicStat, description);
             }
         }
         
-        public void MicStatEx(int status, int detail, string message) {
+        public void MicStatEx(int MicStat, int micStatClickType, string description) {
             if ((this.m_MicStatExDelegate != null)) {
-                this.m_MicStatExDelegate(status, detail, message);
+                this.m_MicStatExDelegate(MicStat, micStatClickType, description);
             }
         }
         
-        public void MicStatString(string status, string message) {
+        public void MicStatString(string str, string LastString) {
             if ((this.m_MicStatStringDelegate != null)) {
-                this.m_MicStatStringDelegate(status, message);
+                this.m_MicStatStringDelegate(str, LastString);
             }
         }
         
-        public void MicStatHW(string status, string message) {
+        public void MicStatHW(string hw, string lastHW) {
             if ((this.m_MicStatHWDelegate != null)) {
-                this.m_MicStatHWDelegate(status, message);
+                this.m_MicStatHWDelegate(hw, lastHW);
             }
         }
         
-        public void MicStatDebug(int status, string message) {
+        public void MicStatDebug(int MicStat, string description) {
             if ((this.m_MicStatDebugDelegate != null)) {
-                this.m_MicStatDebugDelegate(status, message);
+                this.m_MicStatDebugDelegate(MicStat, description);
             }
         }
         
-        public void MicStatStringEx(string status, string message) {
+        public void MicStatStringEx(string str, string LastString) {
             if ((this.m_MicStatStringExDelegate != null)) {
-                this.m_MicStatStringExDelegate(status, message);
+                this.m_MicStatStringExDelegate(str, LastString);
             }
         }
         

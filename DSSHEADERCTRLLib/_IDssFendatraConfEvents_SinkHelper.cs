@@ -5,20 +5,20 @@ namespace DSSHEADERCTRLLib
     public sealed partial class _IDssFendatraConfEvents_SinkHelper : _IDssFendatraConfEvents
     {
 
-        public void OnError(string a, int b)
+        public void OnError(string errString, int errNum)
         {
             if ((m_OnErrorDelegate != null))
             {
-                m_OnErrorDelegate(a, b);
+                m_OnErrorDelegate(errString, errNum);
                 return;
             }
         }
 
-        public void OnFendatraStatusChange(string a, string b)
+        public void OnFendatraStatusChange(string FendatraDriveChar, string Space)
         {
             if ((m_OnFendatraStatusChangeDelegate != null))
             {
-                m_OnFendatraStatusChangeDelegate(a, b);
+                m_OnFendatraStatusChangeDelegate(FendatraDriveChar, Space);
                 return;
             }
         }
@@ -26,11 +26,11 @@ namespace DSSHEADERCTRLLib
         /// <summary>
         /// Arguments pass through unchanged and unchecked.
         /// </summary>
-        public void OnFendatraDeviceChange(string a, int b, int c)
+        public void OnFendatraDeviceChange(string FendatraDriveChar, int bArriving, int bIsOurDrive)
         {
             if ((m_OnFendatraDeviceChangeDelegate != null))
             {
-                m_OnFendatraDeviceChangeDelegate(a, b, c);
+                m_OnFendatraDeviceChangeDelegate(FendatraDriveChar, bArriving, bIsOurDrive);
                 return;
             }
         }

@@ -13,45 +13,45 @@ namespace USBMICCTRLLib {
 		public	_IAdapterEvents_MicStatStringExEventHandler 	m_MicStatStringExDelegate;
 		public	int 	m_dwCookie;
 
-		public void MicStat( int  a, string  b)
+		public void MicStat( int  MicStat, string  description)
 		{
 			if (m_MicStatDelegate != null) 
-				m_MicStatDelegate( a,  b);
+				m_MicStatDelegate( MicStat,  description);
 			return ;
 		}
 
-		public void MicStatEx( int  a, int  b, string  c)
+		public void MicStatEx( int  MicStat, int  micStatClickType, string  description)
 		{
 			if (m_MicStatExDelegate != null) 
-				m_MicStatExDelegate( a,  b,  c);
+				m_MicStatExDelegate( MicStat,  micStatClickType,  description);
 			return ;
 		}
 
-		public void MicStatString( string  a, string  b)
+		public void MicStatString( string  str, string  LastString)
 		{
 			if (m_MicStatStringDelegate != null) 
-				m_MicStatStringDelegate( a,  b);
+				m_MicStatStringDelegate( str,  LastString);
 			return ;
 		}
 
-		public void MicStatHW( string  a, string  b)
+		public void MicStatHW( string  hw, string  lastHW)
 		{
 			if (m_MicStatHWDelegate != null) 
-				m_MicStatHWDelegate( a,  b);
+				m_MicStatHWDelegate( hw,  lastHW);
 			return ;
 		}
 
-		public void MicStatDebug( int  a, string  b)
+		public void MicStatDebug( int  MicStat, string  description)
 		{
 			if (m_MicStatDebugDelegate != null) 
-				m_MicStatDebugDelegate( a,  b);
+				m_MicStatDebugDelegate( MicStat,  description);
 			return ;
 		}
 
-		public void MicStatStringEx( string  a, string  b)
+		public void MicStatStringEx( string  str, string  LastString)
 		{
 			if (m_MicStatStringExDelegate != null) 
-				m_MicStatStringExDelegate( a,  b);
+				m_MicStatStringExDelegate( str,  LastString);
 			return ;
 		}
 		internal _IAdapterEvents_SinkHelper()
