@@ -35,8 +35,8 @@ namespace ADAPTERSERVERLib
             IConnectionPoint pCP = null;
             // Interface ID of the outgoing event interface, which must be exactly 16 bytes.
             // FindConnectionPoint fails if the server has no connection point for it.
-            Guid tmp = new Guid(new byte[] { 236, 106, 211, 0, 109, 54, 239, 71, 157, 176, 72, 184, 17, 248, 135, 164 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
+            Guid iid = new Guid(new byte[] { 236, 106, 211, 0, 109, 54, 239, 71, 157, 176, 72, 184, 17, 248, 135, 164 });
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pCP);
             m_ConnectionPoint = (IConnectionPoint)pCP;
             m_aEventSinkHelpers = new ArrayList();
         }
@@ -132,8 +132,8 @@ namespace ADAPTERSERVERLib
         void Init()
         {
             IConnectionPoint pCP = null;
-            Guid tmp = new Guid(new byte[] { 47, 138, 123, 218, 171, 0, 2, 64, 152, 145, 62, 53, 149, 223, 233, 37 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
+            Guid iid = new Guid(new byte[] { 47, 138, 123, 218, 171, 0, 2, 64, 152, 145, 62, 53, 149, 223, 233, 37 });
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pCP);
             m_ConnectionPoint = (IConnectionPoint)pCP;
             m_aEventSinkHelpers = new ArrayList();
         }
@@ -149,14 +149,14 @@ namespace ADAPTERSERVERLib
                     {
                         Init();
                     }
-                    _IAdapterEvents_SinkHelper tmp = new _IAdapterEvents_SinkHelper();
+                    _IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
                     int cookie = 0;
                     // If Advise throws, the sink is never added to the list, so nothing is left to
                     // Unadvise.
-                    m_ConnectionPoint.Advise(tmp, out cookie);
-                    tmp.m_dwCookie = cookie;
-                    tmp.m_MicStatDelegate = value;
-                    m_aEventSinkHelpers.Add(tmp);
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_MicStatDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
             }
             remove
@@ -209,12 +209,12 @@ namespace ADAPTERSERVERLib
                     {
                         Init();
                     }
-                    _IAdapterEvents_SinkHelper tmp = new _IAdapterEvents_SinkHelper();
+                    _IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
                     int cookie = 0;
-                    m_ConnectionPoint.Advise(tmp, out cookie);
-                    tmp.m_dwCookie = cookie;
-                    tmp.m_MicStatExDelegate = value;
-                    m_aEventSinkHelpers.Add(tmp);
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_MicStatExDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
             }
             remove
@@ -251,12 +251,12 @@ namespace ADAPTERSERVERLib
                     {
                         Init();
                     }
-                    _IAdapterEvents_SinkHelper tmp = new _IAdapterEvents_SinkHelper();
+                    _IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
                     int cookie = 0;
-                    m_ConnectionPoint.Advise(tmp, out cookie);
-                    tmp.m_dwCookie = cookie;
-                    tmp.m_MicStatStringDelegate = value;
-                    m_aEventSinkHelpers.Add(tmp);
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_MicStatStringDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
             }
             remove
@@ -293,12 +293,12 @@ namespace ADAPTERSERVERLib
                     {
                         Init();
                     }
-                    _IAdapterEvents_SinkHelper tmp = new _IAdapterEvents_SinkHelper();
+                    _IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
                     int cookie = 0;
-                    m_ConnectionPoint.Advise(tmp, out cookie);
-                    tmp.m_dwCookie = cookie;
-                    tmp.m_MicStatHWDelegate = value;
-                    m_aEventSinkHelpers.Add(tmp);
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_MicStatHWDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
             }
             remove
@@ -335,12 +335,12 @@ namespace ADAPTERSERVERLib
                     {
                         Init();
                     }
-                    _IAdapterEvents_SinkHelper tmp = new _IAdapterEvents_SinkHelper();
+                    _IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
                     int cookie = 0;
-                    m_ConnectionPoint.Advise(tmp, out cookie);
-                    tmp.m_dwCookie = cookie;
-                    tmp.m_MicStatDebugDelegate = value;
-                    m_aEventSinkHelpers.Add(tmp);
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_MicStatDebugDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
             }
             remove
@@ -377,12 +377,12 @@ namespace ADAPTERSERVERLib
                     {
                         Init();
                     }
-                    _IAdapterEvents_SinkHelper tmp = new _IAdapterEvents_SinkHelper();
+                    _IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
                     int cookie = 0;
-                    m_ConnectionPoint.Advise(tmp, out cookie);
-                    tmp.m_dwCookie = cookie;
-                    tmp.m_MicStatStringExDelegate = value;
-                    m_aEventSinkHelpers.Add(tmp);
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_MicStatStringExDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
             }
             remove

@@ -17,10 +17,10 @@ namespace COMMICCTRLLib {
         /// </summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
-            System.Guid pointerIID = new System.Guid(new byte[] { 120, 10, 106, 240, 17, 82, 0, 75, 173, 220, 8, 29, 23, 9, 28, 154 });
+            System.Guid iid = new System.Guid(new byte[] { 120, 10, 106, 240, 17, 82, 0, 75, 173, 220, 8, 29, 23, 9, 28, 154 });
             // A failing HRESULT surfaces as an exception here, which leaves m_ConnectionPoint null
             // and the sink list untouched.
-            m_ConnectionPointContainer.FindConnectionPoint(ref pointerIID, out tempConnectionPoint);
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tempConnectionPoint);
             // The list is created only after the lookup succeeds, so a failed lookup never leaves
             // a list without a connection point.
             m_ConnectionPoint = tempConnectionPoint;
@@ -30,8 +30,8 @@ namespace COMMICCTRLLib {
         /// Only casts the source. The cast throws InvalidCastException if the object does not
         /// implement IConnectionPointContainer, and no COM call is made until a handler is added.
         /// </summary>
-        public _ICOMAdapterEvents_EventProvider(object a) {
-            m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a));
+        public _ICOMAdapterEvents_EventProvider(object obj) {
+            m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(obj));
         }
         public void Dispose() {
             // Runs the finalizer's cleanup directly, then suppresses finalization so that cleanup
@@ -52,16 +52,16 @@ namespace COMMICCTRLLib {
         /// </summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
-            System.Guid pointerIID = new System.Guid(new byte[] { 47, 138, 123, 218, 171, 0, 2, 64, 152, 145, 62, 53, 149, 223, 233, 37 });
+            System.Guid iid = new System.Guid(new byte[] { 47, 138, 123, 218, 171, 0, 2, 64, 152, 145, 62, 53, 149, 223, 233, 37 });
             // A failing HRESULT surfaces as an exception, which leaves m_ConnectionPoint null and
             // the sink list untouched.
-            m_ConnectionPointContainer.FindConnectionPoint(ref pointerIID, out tempConnectionPoint);
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tempConnectionPoint);
             m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         /// 'Event source method to allow the caller to register a
         /// 'new event sink.
-        public void add_MicStat(_IAdapterEvents_MicStatEventHandler a) {
+        public void add_MicStat(_IAdapterEvents_MicStatEventHandler handler) {
             // Locking on the provider itself serializes lazy Init, Advise and list changes across
             // all six events.
             System.Threading.Monitor.Enter(this);
@@ -81,7 +81,7 @@ namespace COMMICCTRLLib {
                 // subscription.
                 sinkHelper.m_dwCookie = tempCookie;
                 // associate the specified event with the specified delegate. 
-                sinkHelper.m_MicStatDelegate = a;
+                sinkHelper.m_MicStatDelegate = handler;
                 // Add it to our list of event sinks.
                 m_aEventSinkHelpers.Add(sinkHelper);
             } finally {
@@ -90,7 +90,7 @@ namespace COMMICCTRLLib {
         }
         /// 'Event source method to allow the caller to unregister an
         /// 'event sink.
-        public void remove_MicStat(_IAdapterEvents_MicStatEventHandler a) {
+        public void remove_MicStat(_IAdapterEvents_MicStatEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 // The list is null when no handler was ever added or after the last one was
@@ -100,24 +100,24 @@ namespace COMMICCTRLLib {
                     // The count is captured once before the loop. Every match path breaks right
                     // after RemoveAt, so the stale count and the shifted indexes are never used
                     // again.
-                    int nIndex = m_aEventSinkHelpers.Count;
+                    int count = m_aEventSinkHelpers.Count;
                     int i = 0;
-                    if ((0 < nIndex)) {
+                    if ((0 < count)) {
                         do {
                             _IAdapterEvents_SinkHelper sinkHelper = ((_IAdapterEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                             // find the delegate
-                            if ((!ReferenceEquals(sinkHelper.m_MicStatDelegate, null) && sinkHelper.m_MicStatDelegate.Equals(a))) {
+                            if ((!ReferenceEquals(sinkHelper.m_MicStatDelegate, null) && sinkHelper.m_MicStatDelegate.Equals(handler))) {
                                 // unregister
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 // The sink leaves the list before Unadvise runs. If Unadvise
                                 // throws, the list no longer holds it and the release of the
                                 // connection point below is skipped.
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                                // nIndex is the count taken before RemoveAt, so a value above 1
+                                // count was taken before RemoveAt, so a value above 1
                                 // means other sinks remain. The list holds sinks for every event
                                 // kind, so the connection point stays open while any handler of
                                 // any kind is still registered.
-                                if ((nIndex > 1)) {
+                                if ((count > 1)) {
                                     break;
                                 }
                                 // looks like last one is being removed.
@@ -131,7 +131,7 @@ namespace COMMICCTRLLib {
                                 break;
                             }
                             i = (i + 1);
-                        } while (i < nIndex);
+                        } while (i < count);
                     }
                 }
             } finally {
@@ -140,7 +140,7 @@ namespace COMMICCTRLLib {
         }
         /// 'Event source method to allow the caller to register a
         /// 'new event sink.
-        public void add_MicStatEx(_IAdapterEvents_MicStatExEventHandler a) {
+        public void add_MicStatEx(_IAdapterEvents_MicStatExEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 // Same lazy connection as add_MicStat. The new sink carries only the MicStatEx
@@ -154,7 +154,7 @@ namespace COMMICCTRLLib {
                 m_ConnectionPoint.Advise(sinkHelper, out tempCookie);
                 sinkHelper.m_dwCookie = tempCookie;
                 // associate the specified event with the specified delegate. 
-                sinkHelper.m_MicStatExDelegate = a;
+                sinkHelper.m_MicStatExDelegate = handler;
                 // Add it to our list of event sinks.
                 m_aEventSinkHelpers.Add(sinkHelper);
             } finally {
@@ -163,23 +163,23 @@ namespace COMMICCTRLLib {
         }
         /// 'Event source method to allow the caller to unregister an
         /// 'event sink.
-        public void remove_MicStatEx(_IAdapterEvents_MicStatExEventHandler a) {
+        public void remove_MicStatEx(_IAdapterEvents_MicStatExEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if (!ReferenceEquals(m_aEventSinkHelpers, null)) {
-                    int nIndex = m_aEventSinkHelpers.Count;
+                    int count = m_aEventSinkHelpers.Count;
                     int i = 0;
-                    if ((0 < nIndex)) {
+                    if ((0 < count)) {
                         do {
                             _IAdapterEvents_SinkHelper sinkHelper = ((_IAdapterEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                             // find the delegate
-                            if ((!ReferenceEquals(sinkHelper.m_MicStatExDelegate, null) && sinkHelper.m_MicStatExDelegate.Equals(a))) {
+                            if ((!ReferenceEquals(sinkHelper.m_MicStatExDelegate, null) && sinkHelper.m_MicStatExDelegate.Equals(handler))) {
                                 // unregister
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // Same last-sink rule as remove_MicStat, counted across sinks of
                                 // every event kind.
-                                if ((nIndex > 1)) {
+                                if ((count > 1)) {
                                     break;
                                 }
                                 // looks like last one is being removed.
@@ -189,7 +189,7 @@ namespace COMMICCTRLLib {
                                 break;
                             }
                             i = (i + 1);
-                        } while (i < nIndex);
+                        } while (i < count);
                     }
                 }
             } finally {
@@ -198,7 +198,7 @@ namespace COMMICCTRLLib {
         }
         /// 'Event source method to allow the caller to register a
         /// 'new event sink.
-        public void add_MicStatString(_IAdapterEvents_MicStatStringEventHandler a) {
+        public void add_MicStatString(_IAdapterEvents_MicStatStringEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 // Same lazy connection as add_MicStat. The new sink carries only the MicStatString
@@ -212,7 +212,7 @@ namespace COMMICCTRLLib {
                 m_ConnectionPoint.Advise(sinkHelper, out tempCookie);
                 sinkHelper.m_dwCookie = tempCookie;
                 // associate the specified event with the specified delegate. 
-                sinkHelper.m_MicStatStringDelegate = a;
+                sinkHelper.m_MicStatStringDelegate = handler;
                 // Add it to our list of event sinks.
                 m_aEventSinkHelpers.Add(sinkHelper);
             } finally {
@@ -221,23 +221,23 @@ namespace COMMICCTRLLib {
         }
         /// 'Event source method to allow the caller to unregister an
         /// 'event sink.
-        public void remove_MicStatString(_IAdapterEvents_MicStatStringEventHandler a) {
+        public void remove_MicStatString(_IAdapterEvents_MicStatStringEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if (!ReferenceEquals(m_aEventSinkHelpers, null)) {
-                    int nIndex = m_aEventSinkHelpers.Count;
+                    int count = m_aEventSinkHelpers.Count;
                     int i = 0;
-                    if ((0 < nIndex)) {
+                    if ((0 < count)) {
                         do {
                             _IAdapterEvents_SinkHelper sinkHelper = ((_IAdapterEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                             // find the delegate
-                            if ((!ReferenceEquals(sinkHelper.m_MicStatStringDelegate, null) && sinkHelper.m_MicStatStringDelegate.Equals(a))) {
+                            if ((!ReferenceEquals(sinkHelper.m_MicStatStringDelegate, null) && sinkHelper.m_MicStatStringDelegate.Equals(handler))) {
                                 // unregister
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // Same last-sink rule as remove_MicStat, counted across sinks of
                                 // every event kind.
-                                if ((nIndex > 1)) {
+                                if ((count > 1)) {
                                     break;
                                 }
                                 // looks like last one is being removed.
@@ -247,7 +247,7 @@ namespace COMMICCTRLLib {
                                 break;
                             }
                             i = (i + 1);
-                        } while (i < nIndex);
+                        } while (i < count);
                     }
                 }
             } finally {
@@ -256,7 +256,7 @@ namespace COMMICCTRLLib {
         }
         /// 'Event source method to allow the caller to register a
         /// 'new event sink.
-        public void add_MicStatHW(_IAdapterEvents_MicStatHWEventHandler a) {
+        public void add_MicStatHW(_IAdapterEvents_MicStatHWEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 // Same lazy connection as add_MicStat. The new sink carries only the MicStatHW
@@ -270,7 +270,7 @@ namespace COMMICCTRLLib {
                 m_ConnectionPoint.Advise(sinkHelper, out tempCookie);
                 sinkHelper.m_dwCookie = tempCookie;
                 // associate the specified event with the specified delegate. 
-                sinkHelper.m_MicStatHWDelegate = a;
+                sinkHelper.m_MicStatHWDelegate = handler;
                 // Add it to our list of event sinks.
                 m_aEventSinkHelpers.Add(sinkHelper);
             } finally {
@@ -279,23 +279,23 @@ namespace COMMICCTRLLib {
         }
         /// 'Event source method to allow the caller to unregister an
         /// 'event sink.
-        public void remove_MicStatHW(_IAdapterEvents_MicStatHWEventHandler a) {
+        public void remove_MicStatHW(_IAdapterEvents_MicStatHWEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if (!ReferenceEquals(m_aEventSinkHelpers, null)) {
-                    int nIndex = m_aEventSinkHelpers.Count;
+                    int count = m_aEventSinkHelpers.Count;
                     int i = 0;
-                    if ((0 < nIndex)) {
+                    if ((0 < count)) {
                         do {
                             _IAdapterEvents_SinkHelper sinkHelper = ((_IAdapterEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                             // find the delegate
-                            if ((!ReferenceEquals(sinkHelper.m_MicStatHWDelegate, null) && sinkHelper.m_MicStatHWDelegate.Equals(a))) {
+                            if ((!ReferenceEquals(sinkHelper.m_MicStatHWDelegate, null) && sinkHelper.m_MicStatHWDelegate.Equals(handler))) {
                                 // unregister
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // Same last-sink rule as remove_MicStat, counted across sinks of
                                 // every event kind.
-                                if ((nIndex > 1)) {
+                                if ((count > 1)) {
                                     break;
                                 }
                                 // looks like last one is being removed.
@@ -305,7 +305,7 @@ namespace COMMICCTRLLib {
                                 break;
                             }
                             i = (i + 1);
-                        } while (i < nIndex);
+                        } while (i < count);
                     }
                 }
             } finally {
@@ -314,7 +314,7 @@ namespace COMMICCTRLLib {
         }
         /// 'Event source method to allow the caller to register a
         /// 'new event sink.
-        public void add_MicStatDebug(_IAdapterEvents_MicStatDebugEventHandler a) {
+        public void add_MicStatDebug(_IAdapterEvents_MicStatDebugEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 // Same lazy connection as add_MicStat. The new sink carries only the MicStatDebug
@@ -328,7 +328,7 @@ namespace COMMICCTRLLib {
                 m_ConnectionPoint.Advise(sinkHelper, out tempCookie);
                 sinkHelper.m_dwCookie = tempCookie;
                 // associate the specified event with the specified delegate. 
-                sinkHelper.m_MicStatDebugDelegate = a;
+                sinkHelper.m_MicStatDebugDelegate = handler;
                 // Add it to our list of event sinks.
                 m_aEventSinkHelpers.Add(sinkHelper);
             } finally {
@@ -337,23 +337,23 @@ namespace COMMICCTRLLib {
         }
         /// 'Event source method to allow the caller to unregister an
         /// 'event sink.
-        public void remove_MicStatDebug(_IAdapterEvents_MicStatDebugEventHandler a) {
+        public void remove_MicStatDebug(_IAdapterEvents_MicStatDebugEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if (!ReferenceEquals(m_aEventSinkHelpers, null)) {
-                    int nIndex = m_aEventSinkHelpers.Count;
+                    int count = m_aEventSinkHelpers.Count;
                     int i = 0;
-                    if ((0 < nIndex)) {
+                    if ((0 < count)) {
                         do {
                             _IAdapterEvents_SinkHelper sinkHelper = ((_IAdapterEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                             // find the delegate
-                            if ((!ReferenceEquals(sinkHelper.m_MicStatDebugDelegate, null) && sinkHelper.m_MicStatDebugDelegate.Equals(a))) {
+                            if ((!ReferenceEquals(sinkHelper.m_MicStatDebugDelegate, null) && sinkHelper.m_MicStatDebugDelegate.Equals(handler))) {
                                 // unregister
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // Same last-sink rule as remove_MicStat, counted across sinks of
                                 // every event kind.
-                                if ((nIndex > 1)) {
+                                if ((count > 1)) {
                                     break;
                                 }
                                 // looks like last one is being removed.
@@ -363,7 +363,7 @@ namespace COMMICCTRLLib {
                                 break;
                             }
                             i = (i + 1);
-                        } while (i < nIndex);
+                        } while (i < count);
                     }
                 }
             } finally {
@@ -372,7 +372,7 @@ namespace COMMICCTRLLib {
         }
         /// 'Event source method to allow the caller to register a
         /// 'new event sink.
-        public void add_MicStatStringEx(_IAdapterEvents_MicStatStringExEventHandler a) {
+        public void add_MicStatStringEx(_IAdapterEvents_MicStatStringExEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 // Same lazy connection as add_MicStat. The new sink carries only the
@@ -386,7 +386,7 @@ namespace COMMICCTRLLib {
                 m_ConnectionPoint.Advise(sinkHelper, out tempCookie);
                 sinkHelper.m_dwCookie = tempCookie;
                 // associate the specified event with the specified delegate. 
-                sinkHelper.m_MicStatStringExDelegate = a;
+                sinkHelper.m_MicStatStringExDelegate = handler;
                 // Add it to our list of event sinks.
                 m_aEventSinkHelpers.Add(sinkHelper);
             } finally {
@@ -395,23 +395,23 @@ namespace COMMICCTRLLib {
         }
         /// 'Event source method to allow the caller to unregister an
         /// 'event sink.
-        public void remove_MicStatStringEx(_IAdapterEvents_MicStatStringExEventHandler a) {
+        public void remove_MicStatStringEx(_IAdapterEvents_MicStatStringExEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
                 if (!ReferenceEquals(m_aEventSinkHelpers, null)) {
-                    int nIndex = m_aEventSinkHelpers.Count;
+                    int count = m_aEventSinkHelpers.Count;
                     int i = 0;
-                    if ((0 < nIndex)) {
+                    if ((0 < count)) {
                         do {
                             _IAdapterEvents_SinkHelper sinkHelper = ((_IAdapterEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                             // find the delegate
-                            if ((!ReferenceEquals(sinkHelper.m_MicStatStringExDelegate, null) && sinkHelper.m_MicStatStringExDelegate.Equals(a))) {
+                            if ((!ReferenceEquals(sinkHelper.m_MicStatStringExDelegate, null) && sinkHelper.m_MicStatStringExDelegate.Equals(handler))) {
                                 // unregister
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // Same last-sink rule as remove_MicStat, counted across sinks of
                                 // every event kind.
-                                if ((nIndex > 1)) {
+                                if ((count > 1)) {
                                     break;
                                 }
                                 // looks like last one is being removed.
@@ -421,7 +421,7 @@ namespace COMMICCTRLLib {
                                 break;
                             }
                             i = (i + 1);
-                        } while (i < nIndex);
+                        } while (i < count);
                     }
                 }
             } finally {
@@ -432,8 +432,8 @@ namespace COMMICCTRLLib {
         /// Only casts the source. No connection point is looked up until the first handler is
         /// added.
         /// </summary>
-        public _IAdapterEvents_EventProvider(object a) {
-            m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a));
+        public _IAdapterEvents_EventProvider(object obj) {
+            m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(obj));
         }
         public void Dispose() {
             // Runs the finalizer's cleanup directly, then suppresses finalization so that cleanup

@@ -44,18 +44,18 @@ namespace COMMICCTRLLib {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public interface _IAdapterEvents_Event {
-        void add_MicStat(_IAdapterEvents_MicStatEventHandler a);
-        void remove_MicStat(_IAdapterEvents_MicStatEventHandler a);
-        void add_MicStatEx(_IAdapterEvents_MicStatExEventHandler a);
-        void remove_MicStatEx(_IAdapterEvents_MicStatExEventHandler a);
-        void add_MicStatString(_IAdapterEvents_MicStatStringEventHandler a);
-        void remove_MicStatString(_IAdapterEvents_MicStatStringEventHandler a);
-        void add_MicStatHW(_IAdapterEvents_MicStatHWEventHandler a);
-        void remove_MicStatHW(_IAdapterEvents_MicStatHWEventHandler a);
-        void add_MicStatDebug(_IAdapterEvents_MicStatDebugEventHandler a);
-        void remove_MicStatDebug(_IAdapterEvents_MicStatDebugEventHandler a);
-        void add_MicStatStringEx(_IAdapterEvents_MicStatStringExEventHandler a);
-        void remove_MicStatStringEx(_IAdapterEvents_MicStatStringExEventHandler a);
+        void add_MicStat(_IAdapterEvents_MicStatEventHandler handler);
+        void remove_MicStat(_IAdapterEvents_MicStatEventHandler handler);
+        void add_MicStatEx(_IAdapterEvents_MicStatExEventHandler handler);
+        void remove_MicStatEx(_IAdapterEvents_MicStatExEventHandler handler);
+        void add_MicStatString(_IAdapterEvents_MicStatStringEventHandler handler);
+        void remove_MicStatString(_IAdapterEvents_MicStatStringEventHandler handler);
+        void add_MicStatHW(_IAdapterEvents_MicStatHWEventHandler handler);
+        void remove_MicStatHW(_IAdapterEvents_MicStatHWEventHandler handler);
+        void add_MicStatDebug(_IAdapterEvents_MicStatDebugEventHandler handler);
+        void remove_MicStatDebug(_IAdapterEvents_MicStatDebugEventHandler handler);
+        void add_MicStatStringEx(_IAdapterEvents_MicStatStringExEventHandler handler);
+        void remove_MicStatStringEx(_IAdapterEvents_MicStatStringExEventHandler handler);
     }
 
     /// <summary>
@@ -83,8 +83,8 @@ namespace COMMICCTRLLib {
             System.Threading.Monitor.Enter(this);
             try {
                 if (!ReferenceEquals(m_ConnectionPoint, null)) {
-                    int nIndex = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < nIndex; i = (i + 1)) {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i = (i + 1)) {
                         _ICOMAdapterEvents_SinkHelper sinkHelper = ((_ICOMAdapterEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                     }
@@ -106,8 +106,8 @@ namespace COMMICCTRLLib {
             System.Threading.Monitor.Enter(this);
             try {
                 if (!ReferenceEquals(m_ConnectionPoint, null)) {
-                    int nIndex = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < nIndex; i = (i + 1)) {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i = (i + 1)) {
                         _IAdapterEvents_SinkHelper sinkHelper = ((_IAdapterEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                     }

@@ -48,18 +48,18 @@ namespace HIDMICCTRLLib {
 	[System.Runtime.InteropServices.ComVisible(false)]
 	public interface _IAdapterEvents_Event
 	{
-		void add_MicStat( _IAdapterEvents_MicStatEventHandler _m);
-		void remove_MicStat( _IAdapterEvents_MicStatEventHandler _m);
-		void add_MicStatEx( _IAdapterEvents_MicStatExEventHandler _m);
-		void remove_MicStatEx( _IAdapterEvents_MicStatExEventHandler _m);
-		void add_MicStatString( _IAdapterEvents_MicStatStringEventHandler _m);
-		void remove_MicStatString( _IAdapterEvents_MicStatStringEventHandler _m);
-		void add_MicStatHW( _IAdapterEvents_MicStatHWEventHandler _m);
-		void remove_MicStatHW( _IAdapterEvents_MicStatHWEventHandler _m);
-		void add_MicStatDebug( _IAdapterEvents_MicStatDebugEventHandler _m);
-		void remove_MicStatDebug( _IAdapterEvents_MicStatDebugEventHandler _m);
-		void add_MicStatStringEx( _IAdapterEvents_MicStatStringExEventHandler _m);
-		void remove_MicStatStringEx( _IAdapterEvents_MicStatStringExEventHandler _m);
+		void add_MicStat( _IAdapterEvents_MicStatEventHandler handler);
+		void remove_MicStat( _IAdapterEvents_MicStatEventHandler handler);
+		void add_MicStatEx( _IAdapterEvents_MicStatExEventHandler handler);
+		void remove_MicStatEx( _IAdapterEvents_MicStatExEventHandler handler);
+		void add_MicStatString( _IAdapterEvents_MicStatStringEventHandler handler);
+		void remove_MicStatString( _IAdapterEvents_MicStatStringEventHandler handler);
+		void add_MicStatHW( _IAdapterEvents_MicStatHWEventHandler handler);
+		void remove_MicStatHW( _IAdapterEvents_MicStatHWEventHandler handler);
+		void add_MicStatDebug( _IAdapterEvents_MicStatDebugEventHandler handler);
+		void remove_MicStatDebug( _IAdapterEvents_MicStatDebugEventHandler handler);
+		void add_MicStatStringEx( _IAdapterEvents_MicStatStringExEventHandler handler);
+		void remove_MicStatStringEx( _IAdapterEvents_MicStatStringExEventHandler handler);
 	}
 
 	internal sealed partial class _IAdapterEvents_EventProvider
@@ -80,8 +80,8 @@ namespace HIDMICCTRLLib {
 
 						for (int i = 0; i < HelperCount; ++i)
 						{
-							_IAdapterEvents_SinkHelper _h  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
-							m_ConnectionPoint.Unadvise( _h.m_dwCookie);
+							_IAdapterEvents_SinkHelper helper  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
+							m_ConnectionPoint.Unadvise( helper.m_dwCookie);
 						}
 						System.Runtime.InteropServices.Marshal.ReleaseComObject( m_ConnectionPoint);
 					}
@@ -133,8 +133,8 @@ namespace HIDMICCTRLLib {
 
 						for (int i = 0; i < HelperCount; ++i)
 						{
-							_IHIDMicEvents_SinkHelper _h  = (_IHIDMicEvents_SinkHelper) m_aEventSinkHelpers[i];
-							m_ConnectionPoint.Unadvise( _h.m_dwCookie);
+							_IHIDMicEvents_SinkHelper helper  = (_IHIDMicEvents_SinkHelper) m_aEventSinkHelpers[i];
+							m_ConnectionPoint.Unadvise( helper.m_dwCookie);
 						}
 						System.Runtime.InteropServices.Marshal.ReleaseComObject( m_ConnectionPoint);
 					}

@@ -96,10 +96,10 @@ namespace HIDMICCTRLLib {
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
 			// This is the IID of the outgoing event interface. The component's container must
 			// expose a connection point for it.
-			System.Guid g = new System.Guid( new byte[]{ 0x2F, 0x8A, (byte)0x7B, (byte)0xDA, (byte)0xAB, (byte)0x00, 0x02, 0x40, (byte)0x98, (byte)0x91, 0x3E, 0x35, (byte)0x95, (byte)0xDF, (byte)0xE9, 0x25}) ;;
+			System.Guid iid = new System.Guid( new byte[]{ 0x2F, 0x8A, (byte)0x7B, (byte)0xDA, (byte)0xAB, (byte)0x00, 0x02, 0x40, (byte)0x98, (byte)0x91, 0x3E, 0x35, (byte)0x95, (byte)0xDF, (byte)0xE9, 0x25}) ;;
 			// FindConnectionPoint reports failure as an exception. Lines after it are then
 			// skipped, m_ConnectionPoint stays null, and the next add tries again.
-			m_ConnectionPointContainer.FindConnectionPoint( ref g, out pCP);
+			m_ConnectionPointContainer.FindConnectionPoint( ref iid, out pCP);
 			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP ;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
@@ -108,7 +108,7 @@ namespace HIDMICCTRLLib {
 		//
 		// Interface methods 
 		//
-		public void add_MicStat( _IAdapterEvents_MicStatEventHandler _m) 
+		public void add_MicStat( _IAdapterEvents_MicStatEventHandler handler) 
 		{
 			// All six add/remove pairs share one helper list and one connection point, so they all
 			// lock the same object.
@@ -121,20 +121,20 @@ namespace HIDMICCTRLLib {
 
 				int cookie = 0;
 
-				_IAdapterEvents_SinkHelper _h = new _IAdapterEvents_SinkHelper();
+				_IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
 
 				// The sink is advised before its delegate is set. A notification arriving before
 				// the delegate is set meets a null field and is dropped. If Advise throws, the
 				// helper was never added to the list, so there is nothing to undo.
-				m_ConnectionPoint.Advise( _h , out cookie);
-				_h.m_dwCookie = cookie;
-				_h.m_MicStatDelegate = _m;
-				m_aEventSinkHelpers.Add( _h);
+				m_ConnectionPoint.Advise( helper , out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_MicStatDelegate = handler;
+				m_aEventSinkHelpers.Add( helper);
 
 			}
 
 		}
-		public void remove_MicStat( _IAdapterEvents_MicStatEventHandler _m) 
+		public void remove_MicStat( _IAdapterEvents_MicStatEventHandler handler) 
 		{
 			lock( this)
 			{
@@ -150,15 +150,15 @@ namespace HIDMICCTRLLib {
 
 				for (int i = 0; i < HelperCount; ++i)
 				{
-					_IAdapterEvents_SinkHelper _h  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
+					_IAdapterEvents_SinkHelper helper  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
 
 					// Helpers are matched by delegate equality, and the loop stops at the first
 					// match. A handler added twice needs two removes, one for each Advise.
-					if ((_h.m_MicStatDelegate != null)  && _h.m_MicStatDelegate.Equals(_m)) 
+					if ((helper.m_MicStatDelegate != null)  && helper.m_MicStatDelegate.Equals(handler)) 
 					{
 						m_aEventSinkHelpers.RemoveAt( i);
 						// Unadvise uses the cookie stored when this helper was advised.
-						m_ConnectionPoint.Unadvise( _h.m_dwCookie);
+						m_ConnectionPoint.Unadvise( helper.m_dwCookie);
 
 						// HelperCount was read before RemoveAt, so 1 here means the list is now
 						// empty. The connection point is released and both fields are nulled so
@@ -177,7 +177,7 @@ namespace HIDMICCTRLLib {
 			}
 		}
 
-		public void add_MicStatEx( _IAdapterEvents_MicStatExEventHandler _m) 
+		public void add_MicStatEx( _IAdapterEvents_MicStatExEventHandler handler) 
 		{
 			lock( this)
 			{
@@ -186,17 +186,17 @@ namespace HIDMICCTRLLib {
 
 				int cookie = 0;
 
-				_IAdapterEvents_SinkHelper _h = new _IAdapterEvents_SinkHelper();
+				_IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
 
-				m_ConnectionPoint.Advise( _h , out cookie);
-				_h.m_dwCookie = cookie;
-				_h.m_MicStatExDelegate = _m;
-				m_aEventSinkHelpers.Add( _h);
+				m_ConnectionPoint.Advise( helper , out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_MicStatExDelegate = handler;
+				m_aEventSinkHelpers.Add( helper);
 
 			}
 
 		}
-		public void remove_MicStatEx( _IAdapterEvents_MicStatExEventHandler _m) 
+		public void remove_MicStatEx( _IAdapterEvents_MicStatExEventHandler handler) 
 		{
 			lock( this)
 			{
@@ -208,12 +208,12 @@ namespace HIDMICCTRLLib {
 
 				for (int i = 0; i < HelperCount; ++i)
 				{
-					_IAdapterEvents_SinkHelper _h  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
+					_IAdapterEvents_SinkHelper helper  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
 
-					if ((_h.m_MicStatExDelegate != null)  && _h.m_MicStatExDelegate.Equals(_m)) 
+					if ((helper.m_MicStatExDelegate != null)  && helper.m_MicStatExDelegate.Equals(handler)) 
 					{
 						m_aEventSinkHelpers.RemoveAt( i);
-						m_ConnectionPoint.Unadvise( _h.m_dwCookie);
+						m_ConnectionPoint.Unadvise( helper.m_dwCookie);
 
 						if (HelperCount == 1)
 						{
@@ -227,7 +227,7 @@ namespace HIDMICCTRLLib {
 			}
 		}
 
-		public void add_MicStatString( _IAdapterEvents_MicStatStringEventHandler _m) 
+		public void add_MicStatString( _IAdapterEvents_MicStatStringEventHandler handler) 
 		{
 			lock( this)
 			{
@@ -236,17 +236,17 @@ namespace HIDMICCTRLLib {
 
 				int cookie = 0;
 
-				_IAdapterEvents_SinkHelper _h = new _IAdapterEvents_SinkHelper();
+				_IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
 
-				m_ConnectionPoint.Advise( _h , out cookie);
-				_h.m_dwCookie = cookie;
-				_h.m_MicStatStringDelegate = _m;
-				m_aEventSinkHelpers.Add( _h);
+				m_ConnectionPoint.Advise( helper , out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_MicStatStringDelegate = handler;
+				m_aEventSinkHelpers.Add( helper);
 
 			}
 
 		}
-		public void remove_MicStatString( _IAdapterEvents_MicStatStringEventHandler _m) 
+		public void remove_MicStatString( _IAdapterEvents_MicStatStringEventHandler handler) 
 		{
 			lock( this)
 			{
@@ -258,12 +258,12 @@ namespace HIDMICCTRLLib {
 
 				for (int i = 0; i < HelperCount; ++i)
 				{
-					_IAdapterEvents_SinkHelper _h  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
+					_IAdapterEvents_SinkHelper helper  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
 
-					if ((_h.m_MicStatStringDelegate != null)  && _h.m_MicStatStringDelegate.Equals(_m)) 
+					if ((helper.m_MicStatStringDelegate != null)  && helper.m_MicStatStringDelegate.Equals(handler)) 
 					{
 						m_aEventSinkHelpers.RemoveAt( i);
-						m_ConnectionPoint.Unadvise( _h.m_dwCookie);
+						m_ConnectionPoint.Unadvise( helper.m_dwCookie);
 
 						if (HelperCount == 1)
 						{
@@ -277,7 +277,7 @@ namespace HIDMICCTRLLib {
 			}
 		}
 
-		public void add_MicStatHW( _IAdapterEvents_MicStatHWEventHandler _m) 
+		public void add_MicStatHW( _IAdapterEvents_MicStatHWEventHandler handler) 
 		{
 			lock( this)
 			{
@@ -286,17 +286,17 @@ namespace HIDMICCTRLLib {
 
 				int cookie = 0;
 
-				_IAdapterEvents_SinkHelper _h = new _IAdapterEvents_SinkHelper();
+				_IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
 
-				m_ConnectionPoint.Advise( _h , out cookie);
-				_h.m_dwCookie = cookie;
-				_h.m_MicStatHWDelegate = _m;
-				m_aEventSinkHelpers.Add( _h);
+				m_ConnectionPoint.Advise( helper , out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_MicStatHWDelegate = handler;
+				m_aEventSinkHelpers.Add( helper);
 
 			}
 
 		}
-		public void remove_MicStatHW( _IAdapterEvents_MicStatHWEventHandler _m) 
+		public void remove_MicStatHW( _IAdapterEvents_MicStatHWEventHandler handler) 
 		{
 			lock( this)
 			{
@@ -308,12 +308,12 @@ namespace HIDMICCTRLLib {
 
 				for (int i = 0; i < HelperCount; ++i)
 				{
-					_IAdapterEvents_SinkHelper _h  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
+					_IAdapterEvents_SinkHelper helper  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
 
-					if ((_h.m_MicStatHWDelegate != null)  && _h.m_MicStatHWDelegate.Equals(_m)) 
+					if ((helper.m_MicStatHWDelegate != null)  && helper.m_MicStatHWDelegate.Equals(handler)) 
 					{
 						m_aEventSinkHelpers.RemoveAt( i);
-						m_ConnectionPoint.Unadvise( _h.m_dwCookie);
+						m_ConnectionPoint.Unadvise( helper.m_dwCookie);
 
 						if (HelperCount == 1)
 						{
@@ -327,7 +327,7 @@ namespace HIDMICCTRLLib {
 			}
 		}
 
-		public void add_MicStatDebug( _IAdapterEvents_MicStatDebugEventHandler _m) 
+		public void add_MicStatDebug( _IAdapterEvents_MicStatDebugEventHandler handler) 
 		{
 			lock( this)
 			{
@@ -336,17 +336,17 @@ namespace HIDMICCTRLLib {
 
 				int cookie = 0;
 
-				_IAdapterEvents_SinkHelper _h = new _IAdapterEvents_SinkHelper();
+				_IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
 
-				m_ConnectionPoint.Advise( _h , out cookie);
-				_h.m_dwCookie = cookie;
-				_h.m_MicStatDebugDelegate = _m;
-				m_aEventSinkHelpers.Add( _h);
+				m_ConnectionPoint.Advise( helper , out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_MicStatDebugDelegate = handler;
+				m_aEventSinkHelpers.Add( helper);
 
 			}
 
 		}
-		public void remove_MicStatDebug( _IAdapterEvents_MicStatDebugEventHandler _m) 
+		public void remove_MicStatDebug( _IAdapterEvents_MicStatDebugEventHandler handler) 
 		{
 			lock( this)
 			{
@@ -358,12 +358,12 @@ namespace HIDMICCTRLLib {
 
 				for (int i = 0; i < HelperCount; ++i)
 				{
-					_IAdapterEvents_SinkHelper _h  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
+					_IAdapterEvents_SinkHelper helper  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
 
-					if ((_h.m_MicStatDebugDelegate != null)  && _h.m_MicStatDebugDelegate.Equals(_m)) 
+					if ((helper.m_MicStatDebugDelegate != null)  && helper.m_MicStatDebugDelegate.Equals(handler)) 
 					{
 						m_aEventSinkHelpers.RemoveAt( i);
-						m_ConnectionPoint.Unadvise( _h.m_dwCookie);
+						m_ConnectionPoint.Unadvise( helper.m_dwCookie);
 
 						if (HelperCount == 1)
 						{
@@ -377,7 +377,7 @@ namespace HIDMICCTRLLib {
 			}
 		}
 
-		public void add_MicStatStringEx( _IAdapterEvents_MicStatStringExEventHandler _m) 
+		public void add_MicStatStringEx( _IAdapterEvents_MicStatStringExEventHandler handler) 
 		{
 			lock( this)
 			{
@@ -386,17 +386,17 @@ namespace HIDMICCTRLLib {
 
 				int cookie = 0;
 
-				_IAdapterEvents_SinkHelper _h = new _IAdapterEvents_SinkHelper();
+				_IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
 
-				m_ConnectionPoint.Advise( _h , out cookie);
-				_h.m_dwCookie = cookie;
-				_h.m_MicStatStringExDelegate = _m;
-				m_aEventSinkHelpers.Add( _h);
+				m_ConnectionPoint.Advise( helper , out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_MicStatStringExDelegate = handler;
+				m_aEventSinkHelpers.Add( helper);
 
 			}
 
 		}
-		public void remove_MicStatStringEx( _IAdapterEvents_MicStatStringExEventHandler _m) 
+		public void remove_MicStatStringEx( _IAdapterEvents_MicStatStringExEventHandler handler) 
 		{
 			lock( this)
 			{
@@ -408,12 +408,12 @@ namespace HIDMICCTRLLib {
 
 				for (int i = 0; i < HelperCount; ++i)
 				{
-					_IAdapterEvents_SinkHelper _h  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
+					_IAdapterEvents_SinkHelper helper  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
 
-					if ((_h.m_MicStatStringExDelegate != null)  && _h.m_MicStatStringExDelegate.Equals(_m)) 
+					if ((helper.m_MicStatStringExDelegate != null)  && helper.m_MicStatStringExDelegate.Equals(handler)) 
 					{
 						m_aEventSinkHelpers.RemoveAt( i);
-						m_ConnectionPoint.Unadvise( _h.m_dwCookie);
+						m_ConnectionPoint.Unadvise( helper.m_dwCookie);
 
 						if (HelperCount == 1)
 						{
@@ -483,8 +483,8 @@ namespace HIDMICCTRLLib {
 		{
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
 			// This is the IID of the outgoing interface looked up in the component's container.
-			System.Guid g = new System.Guid( new byte[]{ 0x78, 0x23, (byte)0xCC, 0x08, 0x61, (byte)0xED, (byte)0xAC, 0x44, (byte)0xA4, 0x2D, (byte)0xFC, 0x51, 0x59, 0x6B, 0x2F, 0x3C}) ;;
-			m_ConnectionPointContainer.FindConnectionPoint( ref g, out pCP);
+			System.Guid iid = new System.Guid( new byte[]{ 0x78, 0x23, (byte)0xCC, 0x08, 0x61, (byte)0xED, (byte)0xAC, 0x44, (byte)0xA4, 0x2D, (byte)0xFC, 0x51, 0x59, 0x6B, 0x2F, 0x3C}) ;;
+			m_ConnectionPointContainer.FindConnectionPoint( ref iid, out pCP);
 			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP ;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}

@@ -10,17 +10,17 @@ namespace USBMICCTRLLib
 	[ComVisible(false)]
 	public interface _IAdapterEvents_Event
 	{
-		void add_MicStat(_IAdapterEvents_MicStatEventHandler _m);
-		void remove_MicStat(_IAdapterEvents_MicStatEventHandler _m);
-		void add_MicStatEx(_IAdapterEvents_MicStatExEventHandler _m);
-		void remove_MicStatEx(_IAdapterEvents_MicStatExEventHandler _m);
-		void add_MicStatString(_IAdapterEvents_MicStatStringEventHandler _m);
-		void remove_MicStatString(_IAdapterEvents_MicStatStringEventHandler _m);
-		void add_MicStatHW(_IAdapterEvents_MicStatHWEventHandler _m);
-		void remove_MicStatHW(_IAdapterEvents_MicStatHWEventHandler _m);
-		void add_MicStatDebug(_IAdapterEvents_MicStatDebugEventHandler _m);
-		void remove_MicStatDebug(_IAdapterEvents_MicStatDebugEventHandler _m);
-		void add_MicStatStringEx(_IAdapterEvents_MicStatStringExEventHandler _m);
-		void remove_MicStatStringEx(_IAdapterEvents_MicStatStringExEventHandler _m);
+		void add_MicStat(_IAdapterEvents_MicStatEventHandler handler);
+		void remove_MicStat(_IAdapterEvents_MicStatEventHandler handler);
+		void add_MicStatEx(_IAdapterEvents_MicStatExEventHandler handler);
+		void remove_MicStatEx(_IAdapterEvents_MicStatExEventHandler handler);
+		void add_MicStatString(_IAdapterEvents_MicStatStringEventHandler handler);
+		void remove_MicStatString(_IAdapterEvents_MicStatStringEventHandler handler);
+		void add_MicStatHW(_IAdapterEvents_MicStatHWEventHandler handler);
+		void remove_MicStatHW(_IAdapterEvents_MicStatHWEventHandler handler);
+		void add_MicStatDebug(_IAdapterEvents_MicStatDebugEventHandler handler);
+		void remove_MicStatDebug(_IAdapterEvents_MicStatDebugEventHandler handler);
+		void add_MicStatStringEx(_IAdapterEvents_MicStatStringExEventHandler handler);
+		void remove_MicStatStringEx(_IAdapterEvents_MicStatStringExEventHandler handler);
 	}
 }

@@ -75,13 +75,13 @@ namespace USBMICCTRLLib {
 		private void Init()
 		{
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-			System.Guid g = new System.Guid( new byte[]{ 0x2F, 0x8A, (byte)0x7B, (byte)0xDA, (byte)0xAB, (byte)0x00, 0x02, 0x40, (byte)0x98, (byte)0x91, 0x3E, 0x35, (byte)0x95, (byte)0xDF, (byte)0xE9, 0x25}) ;;
-			m_ConnectionPointContainer.FindConnectionPoint( ref g, out pCP);
+			System.Guid iid = new System.Guid( new byte[]{ 0x2F, 0x8A, (byte)0x7B, (byte)0xDA, (byte)0xAB, (byte)0x00, 0x02, 0x40, (byte)0x98, (byte)0x91, 0x3E, 0x35, (byte)0x95, (byte)0xDF, (byte)0xE9, 0x25}) ;;
+			m_ConnectionPointContainer.FindConnectionPoint( ref iid, out pCP);
 			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP ;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
-		public void add_MicStat( _IAdapterEvents_MicStatEventHandler _m) 
+		public void add_MicStat( _IAdapterEvents_MicStatEventHandler handler) 
 		{
 			lock( this)
 			{
@@ -90,17 +90,17 @@ namespace USBMICCTRLLib {
 
 				int cookie = 0;
 
-				_IAdapterEvents_SinkHelper _h = new _IAdapterEvents_SinkHelper();
+				_IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
 
-				m_ConnectionPoint.Advise( _h , out cookie);
-				_h.m_dwCookie = cookie;
-				_h.m_MicStatDelegate = _m;
-				m_aEventSinkHelpers.Add( _h);
+				m_ConnectionPoint.Advise( helper , out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_MicStatDelegate = handler;
+				m_aEventSinkHelpers.Add( helper);
 
 			}
 
 		}
-		public void remove_MicStat( _IAdapterEvents_MicStatEventHandler _m) 
+		public void remove_MicStat( _IAdapterEvents_MicStatEventHandler handler) 
 		{
 			lock( this)
 			{
@@ -111,12 +111,12 @@ namespace USBMICCTRLLib {
 
 				for (int i = 0; i < HelperCount; ++i)
 				{
-					_IAdapterEvents_SinkHelper _h  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
+					_IAdapterEvents_SinkHelper helper  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
 
-					if ((_h.m_MicStatDelegate != null)  && _h.m_MicStatDelegate.Equals(_m)) 
+					if ((helper.m_MicStatDelegate != null)  && helper.m_MicStatDelegate.Equals(handler)) 
 					{
 						m_aEventSinkHelpers.RemoveAt( i);
-						m_ConnectionPoint.Unadvise( _h.m_dwCookie);
+						m_ConnectionPoint.Unadvise( helper.m_dwCookie);
 
 						if (HelperCount == 1)
 						{
@@ -130,7 +130,7 @@ namespace USBMICCTRLLib {
 			}
 		}
 
-		public void add_MicStatEx( _IAdapterEvents_MicStatExEventHandler _m) 
+		public void add_MicStatEx( _IAdapterEvents_MicStatExEventHandler handler) 
 		{
 			lock( this)
 			{
@@ -139,17 +139,17 @@ namespace USBMICCTRLLib {
 
 				int cookie = 0;
 
-				_IAdapterEvents_SinkHelper _h = new _IAdapterEvents_SinkHelper();
+				_IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
 
-				m_ConnectionPoint.Advise( _h , out cookie);
-				_h.m_dwCookie = cookie;
-				_h.m_MicStatExDelegate = _m;
-				m_aEventSinkHelpers.Add( _h);
+				m_ConnectionPoint.Advise( helper , out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_MicStatExDelegate = handler;
+				m_aEventSinkHelpers.Add( helper);
 
 			}
 
 		}
-		public void remove_MicStatEx( _IAdapterEvents_MicStatExEventHandler _m) 
+		public void remove_MicStatEx( _IAdapterEvents_MicStatExEventHandler handler) 
 		{
 			lock( this)
 			{
@@ -160,12 +160,12 @@ namespace USBMICCTRLLib {
 
 				for (int i = 0; i < HelperCount; ++i)
 				{
-					_IAdapterEvents_SinkHelper _h  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
+					_IAdapterEvents_SinkHelper helper  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
 
-					if ((_h.m_MicStatExDelegate != null)  && _h.m_MicStatExDelegate.Equals(_m)) 
+					if ((helper.m_MicStatExDelegate != null)  && helper.m_MicStatExDelegate.Equals(handler)) 
 					{
 						m_aEventSinkHelpers.RemoveAt( i);
-						m_ConnectionPoint.Unadvise( _h.m_dwCookie);
+						m_ConnectionPoint.Unadvise( helper.m_dwCookie);
 
 						if (HelperCount == 1)
 						{
@@ -179,7 +179,7 @@ namespace USBMICCTRLLib {
 			}
 		}
 
-		public void add_MicStatString( _IAdapterEvents_MicStatStringEventHandler _m) 
+		public void add_MicStatString( _IAdapterEvents_MicStatStringEventHandler handler) 
 		{
 			lock( this)
 			{
@@ -188,17 +188,17 @@ namespace USBMICCTRLLib {
 
 				int cookie = 0;
 
-				_IAdapterEvents_SinkHelper _h = new _IAdapterEvents_SinkHelper();
+				_IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
 
-				m_ConnectionPoint.Advise( _h , out cookie);
-				_h.m_dwCookie = cookie;
-				_h.m_MicStatStringDelegate = _m;
-				m_aEventSinkHelpers.Add( _h);
+				m_ConnectionPoint.Advise( helper , out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_MicStatStringDelegate = handler;
+				m_aEventSinkHelpers.Add( helper);
 
 			}
 
 		}
-		public void remove_MicStatString( _IAdapterEvents_MicStatStringEventHandler _m) 
+		public void remove_MicStatString( _IAdapterEvents_MicStatStringEventHandler handler) 
 		{
 			lock( this)
 			{
@@ -209,12 +209,12 @@ namespace USBMICCTRLLib {
 
 				for (int i = 0; i < HelperCount; ++i)
 				{
-					_IAdapterEvents_SinkHelper _h  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
+					_IAdapterEvents_SinkHelper helper  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
 
-					if ((_h.m_MicStatStringDelegate != null)  && _h.m_MicStatStringDelegate.Equals(_m)) 
+					if ((helper.m_MicStatStringDelegate != null)  && helper.m_MicStatStringDelegate.Equals(handler)) 
 					{
 						m_aEventSinkHelpers.RemoveAt( i);
-						m_ConnectionPoint.Unadvise( _h.m_dwCookie);
+						m_ConnectionPoint.Unadvise( helper.m_dwCookie);
 
 						if (HelperCount == 1)
 						{
@@ -228,7 +228,7 @@ namespace USBMICCTRLLib {
 			}
 		}
 
-		public void add_MicStatHW( _IAdapterEvents_MicStatHWEventHandler _m) 
+		public void add_MicStatHW( _IAdapterEvents_MicStatHWEventHandler handler) 
 		{
 			lock( this)
 			{
@@ -237,17 +237,17 @@ namespace USBMICCTRLLib {
 
 				int cookie = 0;
 
-				_IAdapterEvents_SinkHelper _h = new _IAdapterEvents_SinkHelper();
+				_IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
 
-				m_ConnectionPoint.Advise( _h , out cookie);
-				_h.m_dwCookie = cookie;
-				_h.m_MicStatHWDelegate = _m;
-				m_aEventSinkHelpers.Add( _h);
+				m_ConnectionPoint.Advise( helper , out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_MicStatHWDelegate = handler;
+				m_aEventSinkHelpers.Add( helper);
 
 			}
 
 		}
-		public void remove_MicStatHW( _IAdapterEvents_MicStatHWEventHandler _m) 
+		public void remove_MicStatHW( _IAdapterEvents_MicStatHWEventHandler handler) 
 		{
 			lock( this)
 			{
@@ -258,12 +258,12 @@ namespace USBMICCTRLLib {
 
 				for (int i = 0; i < HelperCount; ++i)
 				{
-					_IAdapterEvents_SinkHelper _h  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
+					_IAdapterEvents_SinkHelper helper  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
 
-					if ((_h.m_MicStatHWDelegate != null)  && _h.m_MicStatHWDelegate.Equals(_m)) 
+					if ((helper.m_MicStatHWDelegate != null)  && helper.m_MicStatHWDelegate.Equals(handler)) 
 					{
 						m_aEventSinkHelpers.RemoveAt( i);
-						m_ConnectionPoint.Unadvise( _h.m_dwCookie);
+						m_ConnectionPoint.Unadvise( helper.m_dwCookie);
 
 						if (HelperCount == 1)
 						{
@@ -277,7 +277,7 @@ namespace USBMICCTRLLib {
 			}
 		}
 
-		public void add_MicStatDebug( _IAdapterEvents_MicStatDebugEventHandler _m) 
+		public void add_MicStatDebug( _IAdapterEvents_MicStatDebugEventHandler handler) 
 		{
 			lock( this)
 			{
@@ -286,17 +286,17 @@ namespace USBMICCTRLLib {
 
 				int cookie = 0;
 
-				_IAdapterEvents_SinkHelper _h = new _IAdapterEvents_SinkHelper();
+				_IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
 
-				m_ConnectionPoint.Advise( _h , out cookie);
-				_h.m_dwCookie = cookie;
-				_h.m_MicStatDebugDelegate = _m;
-				m_aEventSinkHelpers.Add( _h);
+				m_ConnectionPoint.Advise( helper , out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_MicStatDebugDelegate = handler;
+				m_aEventSinkHelpers.Add( helper);
 
 			}
 
 		}
-		public void remove_MicStatDebug( _IAdapterEvents_MicStatDebugEventHandler _m) 
+		public void remove_MicStatDebug( _IAdapterEvents_MicStatDebugEventHandler handler) 
 		{
 			lock( this)
 			{
@@ -307,12 +307,12 @@ namespace USBMICCTRLLib {
 
 				for (int i = 0; i < HelperCount; ++i)
 				{
-					_IAdapterEvents_SinkHelper _h  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
+					_IAdapterEvents_SinkHelper helper  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
 
-					if ((_h.m_MicStatDebugDelegate != null)  && _h.m_MicStatDebugDelegate.Equals(_m)) 
+					if ((helper.m_MicStatDebugDelegate != null)  && helper.m_MicStatDebugDelegate.Equals(handler)) 
 					{
 						m_aEventSinkHelpers.RemoveAt( i);
-						m_ConnectionPoint.Unadvise( _h.m_dwCookie);
+						m_ConnectionPoint.Unadvise( helper.m_dwCookie);
 
 						if (HelperCount == 1)
 						{
@@ -326,7 +326,7 @@ namespace USBMICCTRLLib {
 			}
 		}
 
-		public void add_MicStatStringEx( _IAdapterEvents_MicStatStringExEventHandler _m) 
+		public void add_MicStatStringEx( _IAdapterEvents_MicStatStringExEventHandler handler) 
 		{
 			lock( this)
 			{
@@ -335,17 +335,17 @@ namespace USBMICCTRLLib {
 
 				int cookie = 0;
 
-				_IAdapterEvents_SinkHelper _h = new _IAdapterEvents_SinkHelper();
+				_IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
 
-				m_ConnectionPoint.Advise( _h , out cookie);
-				_h.m_dwCookie = cookie;
-				_h.m_MicStatStringExDelegate = _m;
-				m_aEventSinkHelpers.Add( _h);
+				m_ConnectionPoint.Advise( helper , out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_MicStatStringExDelegate = handler;
+				m_aEventSinkHelpers.Add( helper);
 
 			}
 
 		}
-		public void remove_MicStatStringEx( _IAdapterEvents_MicStatStringExEventHandler _m) 
+		public void remove_MicStatStringEx( _IAdapterEvents_MicStatStringExEventHandler handler) 
 		{
 			lock( this)
 			{
@@ -356,12 +356,12 @@ namespace USBMICCTRLLib {
 
 				for (int i = 0; i < HelperCount; ++i)
 				{
-					_IAdapterEvents_SinkHelper _h  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
+					_IAdapterEvents_SinkHelper helper  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
 
-					if ((_h.m_MicStatStringExDelegate != null)  && _h.m_MicStatStringExDelegate.Equals(_m)) 
+					if ((helper.m_MicStatStringExDelegate != null)  && helper.m_MicStatStringExDelegate.Equals(handler)) 
 					{
 						m_aEventSinkHelpers.RemoveAt( i);
-						m_ConnectionPoint.Unadvise( _h.m_dwCookie);
+						m_ConnectionPoint.Unadvise( helper.m_dwCookie);
 
 						if (HelperCount == 1)
 						{
@@ -396,8 +396,8 @@ namespace USBMICCTRLLib {
 
 						for (int i = 0; i < HelperCount; ++i)
 						{
-							_IAdapterEvents_SinkHelper _h  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
-							m_ConnectionPoint.Unadvise( _h.m_dwCookie);
+							_IAdapterEvents_SinkHelper helper  = (_IAdapterEvents_SinkHelper) m_aEventSinkHelpers[i];
+							m_ConnectionPoint.Unadvise( helper.m_dwCookie);
 						}
 						System.Runtime.InteropServices.Marshal.ReleaseComObject( m_ConnectionPoint);
 					}
