@@ -37,7 +37,7 @@ namespace ADAPTERSERVERLib
             // FindConnectionPoint fails if the server has no connection point for it.
             Guid iid = new Guid(new byte[] { 236, 106, 211, 0, 109, 54, 239, 71, 157, 176, 72, 184, 17, 248, 135, 164 });
             m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pCP);
-            m_ConnectionPoint = (IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList();
         }
         /// <summary>
@@ -134,7 +134,7 @@ namespace ADAPTERSERVERLib
             IConnectionPoint pCP = null;
             Guid iid = new Guid(new byte[] { 47, 138, 123, 218, 171, 0, 2, 64, 152, 145, 62, 53, 149, 223, 233, 37 });
             m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pCP);
-            m_ConnectionPoint = (IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList();
         }
         public event _IAdapterEvents_MicStatEventHandler MicStat
@@ -150,11 +150,9 @@ namespace ADAPTERSERVERLib
                         Init();
                     }
                     _IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
-                    int cookie = 0;
                     // If Advise throws, the sink is never added to the list, so nothing is left to
                     // Unadvise.
-                    m_ConnectionPoint.Advise(helper, out cookie);
-                    helper.m_dwCookie = cookie;
+                    m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_MicStatDelegate = value;
                     m_aEventSinkHelpers.Add(helper);
                 }
@@ -210,9 +208,7 @@ namespace ADAPTERSERVERLib
                         Init();
                     }
                     _IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
-                    int cookie = 0;
-                    m_ConnectionPoint.Advise(helper, out cookie);
-                    helper.m_dwCookie = cookie;
+                    m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_MicStatExDelegate = value;
                     m_aEventSinkHelpers.Add(helper);
                 }
@@ -252,9 +248,7 @@ namespace ADAPTERSERVERLib
                         Init();
                     }
                     _IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
-                    int cookie = 0;
-                    m_ConnectionPoint.Advise(helper, out cookie);
-                    helper.m_dwCookie = cookie;
+                    m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_MicStatStringDelegate = value;
                     m_aEventSinkHelpers.Add(helper);
                 }
@@ -294,9 +288,7 @@ namespace ADAPTERSERVERLib
                         Init();
                     }
                     _IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
-                    int cookie = 0;
-                    m_ConnectionPoint.Advise(helper, out cookie);
-                    helper.m_dwCookie = cookie;
+                    m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_MicStatHWDelegate = value;
                     m_aEventSinkHelpers.Add(helper);
                 }
@@ -336,9 +328,7 @@ namespace ADAPTERSERVERLib
                         Init();
                     }
                     _IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
-                    int cookie = 0;
-                    m_ConnectionPoint.Advise(helper, out cookie);
-                    helper.m_dwCookie = cookie;
+                    m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_MicStatDebugDelegate = value;
                     m_aEventSinkHelpers.Add(helper);
                 }
@@ -378,9 +368,7 @@ namespace ADAPTERSERVERLib
                         Init();
                     }
                     _IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
-                    int cookie = 0;
-                    m_ConnectionPoint.Advise(helper, out cookie);
-                    helper.m_dwCookie = cookie;
+                    m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_MicStatStringExDelegate = value;
                     m_aEventSinkHelpers.Add(helper);
                 }

@@ -72,14 +72,12 @@ namespace COMMICCTRLLib {
                 }
                 // Create a new helper instance for the event sink.
                 _IAdapterEvents_SinkHelper sinkHelper = new _IAdapterEvents_SinkHelper();
-                int tempCookie = 0;
                 // Each registration gets its own sink and its own Advise cookie, so adding the
                 // same delegate twice advises twice and needs two removes. If Advise throws, the
                 // sink never reaches the list and the finally block still releases the lock.
-                m_ConnectionPoint.Advise(sinkHelper, out tempCookie);
                 // The cookie is stored on the sink because Unadvise needs it to end exactly this
                 // subscription.
-                sinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 // associate the specified event with the specified delegate. 
                 sinkHelper.m_MicStatDelegate = handler;
                 // Add it to our list of event sinks.
@@ -150,9 +148,7 @@ namespace COMMICCTRLLib {
                 }
                 // Create a new helper instance for the event sink.
                 _IAdapterEvents_SinkHelper sinkHelper = new _IAdapterEvents_SinkHelper();
-                int tempCookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out tempCookie);
-                sinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 // associate the specified event with the specified delegate. 
                 sinkHelper.m_MicStatExDelegate = handler;
                 // Add it to our list of event sinks.
@@ -208,9 +204,7 @@ namespace COMMICCTRLLib {
                 }
                 // Create a new helper instance for the event sink.
                 _IAdapterEvents_SinkHelper sinkHelper = new _IAdapterEvents_SinkHelper();
-                int tempCookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out tempCookie);
-                sinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 // associate the specified event with the specified delegate. 
                 sinkHelper.m_MicStatStringDelegate = handler;
                 // Add it to our list of event sinks.
@@ -266,9 +260,7 @@ namespace COMMICCTRLLib {
                 }
                 // Create a new helper instance for the event sink.
                 _IAdapterEvents_SinkHelper sinkHelper = new _IAdapterEvents_SinkHelper();
-                int tempCookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out tempCookie);
-                sinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 // associate the specified event with the specified delegate. 
                 sinkHelper.m_MicStatHWDelegate = handler;
                 // Add it to our list of event sinks.
@@ -324,9 +316,7 @@ namespace COMMICCTRLLib {
                 }
                 // Create a new helper instance for the event sink.
                 _IAdapterEvents_SinkHelper sinkHelper = new _IAdapterEvents_SinkHelper();
-                int tempCookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out tempCookie);
-                sinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 // associate the specified event with the specified delegate. 
                 sinkHelper.m_MicStatDebugDelegate = handler;
                 // Add it to our list of event sinks.
@@ -382,9 +372,7 @@ namespace COMMICCTRLLib {
                 }
                 // Create a new helper instance for the event sink.
                 _IAdapterEvents_SinkHelper sinkHelper = new _IAdapterEvents_SinkHelper();
-                int tempCookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out tempCookie);
-                sinkHelper.m_dwCookie = tempCookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 // associate the specified event with the specified delegate. 
                 sinkHelper.m_MicStatStringExDelegate = handler;
                 // Add it to our list of event sinks.

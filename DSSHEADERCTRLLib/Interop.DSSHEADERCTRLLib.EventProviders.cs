@@ -17,10 +17,10 @@ namespace DSSHEADERCTRLLib
             // The 16 bytes are the interface id of the outgoing event interface. Guid(byte[])
             // reads the first three fields little-endian, so the bytes must stay in this order.
             Guid iid = new Guid(new byte[] { 0xe8, 0xb6, 0x7f, 0xc0, 0x2e, 0xa9, 0xc0, 70, 0x94, 0xd3, 7, 0x53, 0x95, 0x3b, 140, 0x5e });
-            ((IConnectionPointContainer) this.m_ConnectionPointContainer).FindConnectionPoint(ref iid, out pCP);
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pCP);
             // Kept until the last sink is removed, so every Advise and Unadvise goes to the same
             // connection point.
-            this.m_ConnectionPoint = (IConnectionPoint) pCP;
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -38,9 +38,7 @@ namespace DSSHEADERCTRLLib
                 // Each subscription gets its own sink and cookie. Adding the same delegate twice
                 // advises twice, and each copy must be removed separately.
                 _IDssFileHeaderSimpleEvents_SinkHelper helper = new _IDssFileHeaderSimpleEvents_SinkHelper();
-                int pdwCookie = 0;
-                (this.m_ConnectionPoint).Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnErrorDelegate = pDelegate;
                 // The helper is stored only after Advise returns, so a failed Advise leaves no
                 // entry to unadvise later.
@@ -73,12 +71,12 @@ namespace DSSHEADERCTRLLib
                             // The entry is removed before Unadvise, so it is gone even if Unadvise
                             // throws.
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            (this.m_ConnectionPoint).Unadvise(helper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // A count of 1 means the removed sink was the last. The connection
                             // point is released and cleared so the next add runs Init again.
                             if (count <= 1)
                             {
-                                Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                             }
@@ -118,8 +116,8 @@ namespace DSSHEADERCTRLLib
             IConnectionPoint pCP = null;
             // Little-endian first fields, as above. Keep the byte order.
             Guid iid = new Guid(new byte[] { 0x92, 0x6c, 0x80, 0xe2, 180, 0xf5, 0x88, 0x48, 0x92, 0x7a, 0xf1, 0xda, 80, 0xb5, 250, 20 });
-            ((IConnectionPointContainer) this.m_ConnectionPointContainer).FindConnectionPoint(ref iid, out pCP);
-            this.m_ConnectionPoint = (IConnectionPoint) pCP;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pCP);
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -135,9 +133,7 @@ namespace DSSHEADERCTRLLib
                 // One helper type serves all three events. Only the field for this event is set,
                 // so the remove methods match on that field alone.
                 _IDssFendatraConfEvents_SinkHelper helper = new _IDssFendatraConfEvents_SinkHelper();
-                int pdwCookie = 0;
-                (this.m_ConnectionPoint).Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnErrorDelegate = pDelegate;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -161,12 +157,12 @@ namespace DSSHEADERCTRLLib
                         if (((helper.m_OnErrorDelegate != null) && helper.m_OnErrorDelegate.Equals(pDelegate)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            (this.m_ConnectionPoint).Unadvise(helper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // Release happens when the last sink of any event kind goes, since the
                             // list is shared by all three events.
                             if (count <= 1)
                             {
-                                Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                             }
@@ -191,9 +187,7 @@ namespace DSSHEADERCTRLLib
                     this.Init();
                 }
                 _IDssFendatraConfEvents_SinkHelper helper = new _IDssFendatraConfEvents_SinkHelper();
-                int pdwCookie = 0;
-                (this.m_ConnectionPoint).Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnFendatraStatusChangeDelegate = pDelegate;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -219,10 +213,10 @@ namespace DSSHEADERCTRLLib
                         if (((helper.m_OnFendatraStatusChangeDelegate != null) && helper.m_OnFendatraStatusChangeDelegate.Equals(pDelegate)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            (this.m_ConnectionPoint).Unadvise(helper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count <= 1)
                             {
-                                Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                             }
@@ -247,9 +241,7 @@ namespace DSSHEADERCTRLLib
                     this.Init();
                 }
                 _IDssFendatraConfEvents_SinkHelper helper = new _IDssFendatraConfEvents_SinkHelper();
-                int pdwCookie = 0;
-                (this.m_ConnectionPoint).Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnFendatraDeviceChangeDelegate = pDelegate;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -275,10 +267,10 @@ namespace DSSHEADERCTRLLib
                         if (((helper.m_OnFendatraDeviceChangeDelegate != null) && helper.m_OnFendatraDeviceChangeDelegate.Equals(pDelegate)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            (this.m_ConnectionPoint).Unadvise(helper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count <= 1)
                             {
-                                Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                             }

@@ -104,9 +104,9 @@ namespace DSSHEADERCTRLLib
                     for (int i = 0; i < count; i++)
                     {
                         _IDssFileHeaderSimpleEvents_SinkHelper helper = (_IDssFileHeaderSimpleEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        (this.m_ConnectionPoint).Unadvise(helper.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                     }
-                    Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
                 }
             }
             catch (Exception)
@@ -141,9 +141,9 @@ namespace DSSHEADERCTRLLib
                     for (int i = 0; i < count; i++)
                     {
                         _IDssFendatraConfEvents_SinkHelper helper = (_IDssFendatraConfEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        (this.m_ConnectionPoint).Unadvise(helper.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                     }
-                    Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
                 }
             }
             catch (Exception)

@@ -96,11 +96,11 @@ namespace HIDMICCTRLLib {
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
 			// This is the IID of the outgoing event interface. The component's container must
 			// expose a connection point for it.
-			System.Guid iid = new System.Guid( new byte[]{ 0x2F, 0x8A, (byte)0x7B, (byte)0xDA, (byte)0xAB, (byte)0x00, 0x02, 0x40, (byte)0x98, (byte)0x91, 0x3E, 0x35, (byte)0x95, (byte)0xDF, (byte)0xE9, 0x25}) ;;
+			System.Guid iid = new System.Guid( new byte[]{ 0x2F, 0x8A, 0x7B, 0xDA, 0xAB, 0x00, 0x02, 0x40, 0x98, 0x91, 0x3E, 0x35, 0x95, 0xDF, 0xE9, 0x25});
 			// FindConnectionPoint reports failure as an exception. Lines after it are then
 			// skipped, m_ConnectionPoint stays null, and the next add tries again.
 			m_ConnectionPointContainer.FindConnectionPoint( ref iid, out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP ;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
@@ -119,15 +119,12 @@ namespace HIDMICCTRLLib {
 				if (m_ConnectionPoint == null) 
 					Init();
 
-				int cookie = 0;
-
 				_IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
 
 				// The sink is advised before its delegate is set. A notification arriving before
 				// the delegate is set meets a null field and is dropped. If Advise throws, the
 				// helper was never added to the list, so there is nothing to undo.
-				m_ConnectionPoint.Advise( helper , out cookie);
-				helper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise( helper , out helper.m_dwCookie);
 				helper.m_MicStatDelegate = handler;
 				m_aEventSinkHelpers.Add( helper);
 
@@ -184,12 +181,9 @@ namespace HIDMICCTRLLib {
 				if (m_ConnectionPoint == null) 
 					Init();
 
-				int cookie = 0;
-
 				_IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
 
-				m_ConnectionPoint.Advise( helper , out cookie);
-				helper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise( helper , out helper.m_dwCookie);
 				helper.m_MicStatExDelegate = handler;
 				m_aEventSinkHelpers.Add( helper);
 
@@ -234,12 +228,9 @@ namespace HIDMICCTRLLib {
 				if (m_ConnectionPoint == null) 
 					Init();
 
-				int cookie = 0;
-
 				_IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
 
-				m_ConnectionPoint.Advise( helper , out cookie);
-				helper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise( helper , out helper.m_dwCookie);
 				helper.m_MicStatStringDelegate = handler;
 				m_aEventSinkHelpers.Add( helper);
 
@@ -284,12 +275,9 @@ namespace HIDMICCTRLLib {
 				if (m_ConnectionPoint == null) 
 					Init();
 
-				int cookie = 0;
-
 				_IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
 
-				m_ConnectionPoint.Advise( helper , out cookie);
-				helper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise( helper , out helper.m_dwCookie);
 				helper.m_MicStatHWDelegate = handler;
 				m_aEventSinkHelpers.Add( helper);
 
@@ -334,12 +322,9 @@ namespace HIDMICCTRLLib {
 				if (m_ConnectionPoint == null) 
 					Init();
 
-				int cookie = 0;
-
 				_IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
 
-				m_ConnectionPoint.Advise( helper , out cookie);
-				helper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise( helper , out helper.m_dwCookie);
 				helper.m_MicStatDebugDelegate = handler;
 				m_aEventSinkHelpers.Add( helper);
 
@@ -384,12 +369,9 @@ namespace HIDMICCTRLLib {
 				if (m_ConnectionPoint == null) 
 					Init();
 
-				int cookie = 0;
-
 				_IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
 
-				m_ConnectionPoint.Advise( helper , out cookie);
-				helper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise( helper , out helper.m_dwCookie);
 				helper.m_MicStatStringExDelegate = handler;
 				m_aEventSinkHelpers.Add( helper);
 
@@ -483,9 +465,9 @@ namespace HIDMICCTRLLib {
 		{
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
 			// This is the IID of the outgoing interface looked up in the component's container.
-			System.Guid iid = new System.Guid( new byte[]{ 0x78, 0x23, (byte)0xCC, 0x08, 0x61, (byte)0xED, (byte)0xAC, 0x44, (byte)0xA4, 0x2D, (byte)0xFC, 0x51, 0x59, 0x6B, 0x2F, 0x3C}) ;;
+			System.Guid iid = new System.Guid( new byte[]{ 0x78, 0x23, 0xCC, 0x08, 0x61, 0xED, 0xAC, 0x44, 0xA4, 0x2D, 0xFC, 0x51, 0x59, 0x6B, 0x2F, 0x3C});
 			m_ConnectionPointContainer.FindConnectionPoint( ref iid, out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP ;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		//

@@ -75,9 +75,9 @@ namespace USBMICCTRLLib {
 		private void Init()
 		{
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-			System.Guid iid = new System.Guid( new byte[]{ 0x2F, 0x8A, (byte)0x7B, (byte)0xDA, (byte)0xAB, (byte)0x00, 0x02, 0x40, (byte)0x98, (byte)0x91, 0x3E, 0x35, (byte)0x95, (byte)0xDF, (byte)0xE9, 0x25}) ;;
+			System.Guid iid = new System.Guid( new byte[]{ 0x2F, 0x8A, 0x7B, 0xDA, 0xAB, 0x00, 0x02, 0x40, 0x98, 0x91, 0x3E, 0x35, 0x95, 0xDF, 0xE9, 0x25});
 			m_ConnectionPointContainer.FindConnectionPoint( ref iid, out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP ;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
@@ -88,12 +88,9 @@ namespace USBMICCTRLLib {
 				if (m_ConnectionPoint == null) 
 					Init();
 
-				int cookie = 0;
-
 				_IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
 
-				m_ConnectionPoint.Advise( helper , out cookie);
-				helper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise( helper , out helper.m_dwCookie);
 				helper.m_MicStatDelegate = handler;
 				m_aEventSinkHelpers.Add( helper);
 
@@ -137,12 +134,9 @@ namespace USBMICCTRLLib {
 				if (m_ConnectionPoint == null) 
 					Init();
 
-				int cookie = 0;
-
 				_IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
 
-				m_ConnectionPoint.Advise( helper , out cookie);
-				helper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise( helper , out helper.m_dwCookie);
 				helper.m_MicStatExDelegate = handler;
 				m_aEventSinkHelpers.Add( helper);
 
@@ -186,12 +180,9 @@ namespace USBMICCTRLLib {
 				if (m_ConnectionPoint == null) 
 					Init();
 
-				int cookie = 0;
-
 				_IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
 
-				m_ConnectionPoint.Advise( helper , out cookie);
-				helper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise( helper , out helper.m_dwCookie);
 				helper.m_MicStatStringDelegate = handler;
 				m_aEventSinkHelpers.Add( helper);
 
@@ -235,12 +226,9 @@ namespace USBMICCTRLLib {
 				if (m_ConnectionPoint == null) 
 					Init();
 
-				int cookie = 0;
-
 				_IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
 
-				m_ConnectionPoint.Advise( helper , out cookie);
-				helper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise( helper , out helper.m_dwCookie);
 				helper.m_MicStatHWDelegate = handler;
 				m_aEventSinkHelpers.Add( helper);
 
@@ -284,12 +272,9 @@ namespace USBMICCTRLLib {
 				if (m_ConnectionPoint == null) 
 					Init();
 
-				int cookie = 0;
-
 				_IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
 
-				m_ConnectionPoint.Advise( helper , out cookie);
-				helper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise( helper , out helper.m_dwCookie);
 				helper.m_MicStatDebugDelegate = handler;
 				m_aEventSinkHelpers.Add( helper);
 
@@ -333,12 +318,9 @@ namespace USBMICCTRLLib {
 				if (m_ConnectionPoint == null) 
 					Init();
 
-				int cookie = 0;
-
 				_IAdapterEvents_SinkHelper helper = new _IAdapterEvents_SinkHelper();
 
-				m_ConnectionPoint.Advise( helper , out cookie);
-				helper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise( helper , out helper.m_dwCookie);
 				helper.m_MicStatStringExDelegate = handler;
 				m_aEventSinkHelpers.Add( helper);
 
