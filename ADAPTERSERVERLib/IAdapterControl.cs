@@ -4,12 +4,12 @@ using System.Runtime.InteropServices;
 namespace ADAPTERSERVERLib
 {
     /// <summary>
-    /// TypeLibType 0x1040 sets the dual and dispatchable flags, so callers may bind through the
+    /// TypeLibType sets the dual and dispatchable flags, so callers may bind through the
     /// vtable or by DispId. A ComImport interface maps vtable slots by declaration order, so
     /// members must not be reordered, added or removed.
     /// </summary>
     [ComImport]
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("EFDFFFF2-7830-4284-84A3-B2E59B8162C2")]
     public interface IAdapterControl : IAdapter2
     {

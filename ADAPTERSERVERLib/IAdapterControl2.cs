@@ -9,7 +9,7 @@ namespace ADAPTERSERVERLib
     /// matched exactly to the server's layout.
     /// </summary>
     [ComImport]
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("ADC3E2F3-5555-4CA2-AD03-D7E99D4A293C")]
     public interface IAdapterControl2 : IAdapterControl
     {

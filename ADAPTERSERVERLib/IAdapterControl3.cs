@@ -9,7 +9,7 @@ namespace ADAPTERSERVERLib
     /// layout differs from the other control interfaces.
     /// </summary>
     [ComImport]
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("BD04BCF9-CE43-48A3-8C0F-BCAA4073E2E7")]
     public interface IAdapterControl3 : IAdapter3
     {

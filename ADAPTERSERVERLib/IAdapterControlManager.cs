@@ -8,7 +8,7 @@ namespace ADAPTERSERVERLib
     /// IDispatch.
     /// </summary>
     [ComImport]
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("84C4FF2A-C8E8-4008-BDA3-50A43D26225C")]
     public interface IAdapterControlManager
     {

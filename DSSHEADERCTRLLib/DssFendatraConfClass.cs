@@ -76,11 +76,11 @@ namespace DSSHEADERCTRLLib
         [DispId(108)]
         public virtual extern void AddFirmwareFeature([In, MarshalAs(UnmanagedType.BStr)] string featureKey = "", [In, MarshalAs(UnmanagedType.BStr)] string fendatraDrive = "", [In] int bShowProgress = 1);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(201)]
         public virtual extern void SetSectionKeyValue([MarshalAs(UnmanagedType.BStr)] string strSec, [MarshalAs(UnmanagedType.BStr)] string strKey, [MarshalAs(UnmanagedType.BStr)] string strValue, ref int pErrorCode);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(202)]
         public virtual extern void GetSectionKeyValue([MarshalAs(UnmanagedType.BStr)] string strSec, [MarshalAs(UnmanagedType.BStr)] string strKey, [MarshalAs(UnmanagedType.BStr)] ref string strValue, ref int pErrorCode);
         [MethodImpl(MethodImplOptions.InternalCall)]

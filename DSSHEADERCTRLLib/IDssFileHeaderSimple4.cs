@@ -5,12 +5,12 @@ using System.Runtime.InteropServices;
 namespace DSSHEADERCTRLLib
 {
     /// <summary>
-    /// Dual interface: TypeLibType 4160 combines the dual and dispatchable flags, so callers can
+    /// Dual interface: TypeLibType combines the dual and dispatchable flags, so callers can
     /// bind through the vtable or through IDispatch by DispId. Under ComImport the declaration
     /// order is the vtable layout. Do not reorder, insert or remove members, or calls will land on
     /// the wrong native slot.
     /// </summary>
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("F88512C6-89DF-4A5B-83AE-D673427731EF")]
     [ComImport]
     public interface IDssFileHeaderSimple4 : IDssFileHeaderSimple3

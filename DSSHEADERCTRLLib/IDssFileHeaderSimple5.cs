@@ -1,12 +1,12 @@
 namespace DSSHEADERCTRLLib {
     /// <summary>
-    /// Dual interface: TypeLibType 4160 is 0x1040, which is the Dispatchable (0x1000) and Dual
-    /// (0x40) flags combined. Members can be reached through the vtable or by DispId, so both the
-    /// declaration order and every DispId must match the registered type library.
+    /// Dual interface: TypeLibType combines the Dispatchable and Dual flags. Members can be
+    /// reached through the vtable or by DispId, so both the declaration order and every DispId
+    /// must match the registered type library.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("403879F5-61F2-4AA5-88DE-CA90320D6CEE")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IDssFileHeaderSimple5 : IDssFileHeaderSimple4 {
         /// <summary>
         /// The result is marshaled as an error-code value, separate from the HRESULT of the call

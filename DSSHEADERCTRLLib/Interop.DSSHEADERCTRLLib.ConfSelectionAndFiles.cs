@@ -10,7 +10,7 @@ namespace DSSHEADERCTRLLib
     /// DefaultMember names CalculateDevicePUK, so late-bound callers that invoke the object without
     /// a member name reach DispId 0.
     /// </summary>
-    [ComImport, Guid("678BE51D-DE4A-4789-9BEC-8E755154962C"), DefaultMember("CalculateDevicePUK"), TypeLibType((short)0x1040)]
+    [ComImport, Guid("678BE51D-DE4A-4789-9BEC-8E755154962C"), DefaultMember("CalculateDevicePUK"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IFendatraPUK
     {
         /// <summary>
@@ -23,7 +23,7 @@ namespace DSSHEADERCTRLLib
         void CalculateDeviceUserPUK([MarshalAs(UnmanagedType.BStr)] string DeviceSerialNumber, [MarshalAs(UnmanagedType.BStr)] string UserName, [MarshalAs(UnmanagedType.BStr)] ref string pVal);
     }
 
-    [ComImport, Guid("0CC6424A-71A9-4D8D-99C7-19CAF0B56A6B"), ClassInterface((short)0), TypeLibType((short) 2)]
+    [ComImport, Guid("0CC6424A-71A9-4D8D-99C7-19CAF0B56A6B"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class DssSelectionClass : IDssSelection, DssSelection
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(4)]
@@ -54,7 +54,7 @@ namespace DSSHEADERCTRLLib
         public virtual extern void Copy([In, MarshalAs(UnmanagedType.Interface)] DssSelection pOtherSelection);
     }
 
-    [ComImport, Guid("80C48905-880F-4F3A-A95A-7039C0A8D66C"), ClassInterface((short)0), TypeLibType((short)2)]
+    [ComImport, Guid("80C48905-880F-4F3A-A95A-7039C0A8D66C"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class DssFilesClass : IDssFiles, DssFiles, IEnumerable
     {
         /// <summary>
@@ -88,7 +88,7 @@ namespace DSSHEADERCTRLLib
         dfQuality = 0x10
     }
 
-    [ComImport, Guid("F3218220-C8B7-493C-96CA-BEBE48267638"), TypeLibType((short)0x1040)]
+    [ComImport, Guid("F3218220-C8B7-493C-96CA-BEBE48267638"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDssFendatraConf
     {
         /// <summary>
@@ -149,7 +149,7 @@ namespace DSSHEADERCTRLLib
         void FilesInPath([In, MarshalAs(UnmanagedType.BStr)] string path, [MarshalAs(UnmanagedType.Interface)] DssFiles pFiles, [In, MarshalAs(UnmanagedType.BStr)] string filter = "*.dss");
     }
 
-    [ComImport, TypeLibType((short)4160), Guid("8C01011D-E41D-4870-8D40-DE0B9303C287")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("8C01011D-E41D-4870-8D40-DE0B9303C287")]
     public interface IDssFendatraAuthor
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(8)]

@@ -11,7 +11,7 @@ namespace DSSHEADERCTRLLib
     /// </summary>
     [ComImport]
     [Guid("BDF9F452-AD0C-4541-B566-CD35C5718237")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDssFileHeaderSimple8 : IDssFileHeaderSimple7
     {
         /// <summary>
@@ -130,7 +130,7 @@ namespace DSSHEADERCTRLLib
     /// </summary>
     [ComImport]
     [Guid("BE9AF739-1FA8-4F22-BD32-8B5587E34550")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDssFiles : System.Collections.IEnumerable
     {
         #region IEnumerable Member
@@ -168,7 +168,7 @@ namespace DSSHEADERCTRLLib
     /// </summary>
     [ComImport]
     [Guid("06F5421B-2BF6-488F-8EB9-66FB811A64D4")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDssSelection
     {
         /// <summary>
@@ -286,7 +286,7 @@ namespace DSSHEADERCTRLLib
     [ComImport]
     [Guid("E2806C92-F5B4-4888-927A-F1DA50B5FA14")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _IDssFendatraConfEvents
     {
         [DispId(1)]
@@ -311,7 +311,7 @@ namespace DSSHEADERCTRLLib
     [ComImport]
     [Guid("C07FB6E8-A92E-46C0-94D3-0753953B8C5E")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _IDssFileHeaderSimpleEvents
     {
         [DispId(1)]

@@ -1,6 +1,6 @@
 namespace DSSHEADERCTRLLib
 {
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class _IDssFendatraConfEvents_SinkHelper : _IDssFendatraConfEvents
     {

@@ -3,12 +3,12 @@ namespace USBMICCTRLLib
     /// <summary>
     /// Declaration order, not DispId order, fixes each method's vtable slot, so members must not be
     /// reordered, inserted or removed. Early-bound calls would land on the wrong native function.
-    /// TypeLibType 4160 is FDispatchable plus FDual, so the interface is reachable both through its
+    /// TypeLibType is FDispatchable plus FDual, so the interface is reachable both through its
     /// vtable and through IDispatch with the DispIds below.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("A55A8266-F03C-4429-AE32-0346E7A32DC5")]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IAdapter3 : IAdapter2
     {
         /// <summary>
@@ -168,7 +168,7 @@ namespace USBMICCTRLLib
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("8B98B5B9-98E8-4351-B2E0-C075320BA69C")]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IScanBarcode
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -203,7 +203,7 @@ namespace USBMICCTRLLib
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("D97527BA-D4D2-466C-98F4-879DD630B2BB")]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IUSBMic : IAdapter2
     {
         /// <summary>
