@@ -113,7 +113,7 @@ namespace DSSHEADERCTRLLib {
         /// declaration order, not DispId, so this member must stay at this position.
         /// </summary>
         [DispId(12)]
-        new IDssFendatraUsers FendatraRecipients {
+        IDssFendatraUsers FendatraRecipients {
             [DispId(12)]
             [return: MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;

@@ -528,7 +528,6 @@ namespace DSSHEADERCTRLLib
             if (m_OnErrorDelegate != null)
             {
                 m_OnErrorDelegate(errString, errNum);
-                return;
             }
         }
         /// <summary>

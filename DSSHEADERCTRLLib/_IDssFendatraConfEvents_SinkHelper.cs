@@ -10,7 +10,6 @@ namespace DSSHEADERCTRLLib
             if ((m_OnErrorDelegate != null))
             {
                 m_OnErrorDelegate(errString, errNum);
-                return;
             }
         }
 
@@ -19,7 +18,6 @@ namespace DSSHEADERCTRLLib
             if ((m_OnFendatraStatusChangeDelegate != null))
             {
                 m_OnFendatraStatusChangeDelegate(FendatraDriveChar, Space);
-                return;
             }
         }
 
@@ -31,7 +29,6 @@ namespace DSSHEADERCTRLLib
             if ((m_OnFendatraDeviceChangeDelegate != null))
             {
                 m_OnFendatraDeviceChangeDelegate(FendatraDriveChar, bArriving, bIsOurDrive);
-                return;
             }
         }
 

@@ -28,42 +28,36 @@ namespace HIDMICCTRLLib {
 		{
 			if (m_MicStatDelegate != null) 
 				m_MicStatDelegate( MicStat,  description);
-			return ;
 		}
 
 		public void MicStatEx( int  MicStat, int  micStatClickType, string  description)
 		{
 			if (m_MicStatExDelegate != null) 
 				m_MicStatExDelegate( MicStat,  micStatClickType,  description);
-			return ;
 		}
 
 		public void MicStatString( string  str, string  LastString)
 		{
 			if (m_MicStatStringDelegate != null) 
 				m_MicStatStringDelegate( str,  LastString);
-			return ;
 		}
 
 		public void MicStatHW( string  hw, string  lastHW)
 		{
 			if (m_MicStatHWDelegate != null) 
 				m_MicStatHWDelegate( hw,  lastHW);
-			return ;
 		}
 
 		public void MicStatDebug( int  MicStat, string  description)
 		{
 			if (m_MicStatDebugDelegate != null) 
 				m_MicStatDebugDelegate( MicStat,  description);
-			return ;
 		}
 
 		public void MicStatStringEx( string  str, string  LastString)
 		{
 			if (m_MicStatStringExDelegate != null) 
 				m_MicStatStringExDelegate( str,  LastString);
-			return ;
 		}
 		/// <summary>
 		/// Only providers in this assembly create helpers. Every delegate starts null, so each
