@@ -1,14 +1,14 @@
 namespace COMMICCTRLLib {
 
     /// <summary>
-    /// 'This class provides the public event sources for the
-    /// '_ICOMAdapterEvents events. The caller must instantiate
-    /// 'this class, passing their object that implements the
-    /// 'IConnectionPointContainer interface.
+    /// This class provides the public event sources for the
+    /// _ICOMAdapterEvents events. The caller must instantiate
+    /// this class, passing their object that implements the
+    /// IConnectionPointContainer interface.
     /// </summary>
     internal sealed partial class _ICOMAdapterEvents_EventProvider : _ICOMAdapterEvents_Event, System.IDisposable {
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
-        /// 'List of event sinks for this event source.
+        /// List of event sinks for this event source.
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         /// <summary>
@@ -43,7 +43,7 @@ namespace COMMICCTRLLib {
 
     internal sealed partial class _IAdapterEvents_EventProvider : _IAdapterEvents_Event, System.IDisposable {
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
-        /// 'List of event sinks for this event source.
+        /// List of event sinks for this event source.
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         /// <summary>
@@ -59,8 +59,8 @@ namespace COMMICCTRLLib {
             m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
-        /// 'Event source method to allow the caller to register a
-        /// 'new event sink.
+        /// Event source method to allow the caller to register a
+        /// new event sink.
         public void add_MicStat(_IAdapterEvents_MicStatEventHandler handler) {
             // Locking on the provider itself serializes lazy Init, Advise and list changes across
             // all six events.
@@ -86,8 +86,8 @@ namespace COMMICCTRLLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
-        /// 'Event source method to allow the caller to unregister an
-        /// 'event sink.
+        /// Event source method to allow the caller to unregister an
+        /// event sink.
         public void remove_MicStat(_IAdapterEvents_MicStatEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
@@ -136,8 +136,8 @@ namespace COMMICCTRLLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
-        /// 'Event source method to allow the caller to register a
-        /// 'new event sink.
+        /// Event source method to allow the caller to register a
+        /// new event sink.
         public void add_MicStatEx(_IAdapterEvents_MicStatExEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
@@ -157,8 +157,8 @@ namespace COMMICCTRLLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
-        /// 'Event source method to allow the caller to unregister an
-        /// 'event sink.
+        /// Event source method to allow the caller to unregister an
+        /// event sink.
         public void remove_MicStatEx(_IAdapterEvents_MicStatExEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
@@ -192,8 +192,8 @@ namespace COMMICCTRLLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
-        /// 'Event source method to allow the caller to register a
-        /// 'new event sink.
+        /// Event source method to allow the caller to register a
+        /// new event sink.
         public void add_MicStatString(_IAdapterEvents_MicStatStringEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
@@ -213,8 +213,8 @@ namespace COMMICCTRLLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
-        /// 'Event source method to allow the caller to unregister an
-        /// 'event sink.
+        /// Event source method to allow the caller to unregister an
+        /// event sink.
         public void remove_MicStatString(_IAdapterEvents_MicStatStringEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
@@ -248,8 +248,8 @@ namespace COMMICCTRLLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
-        /// 'Event source method to allow the caller to register a
-        /// 'new event sink.
+        /// Event source method to allow the caller to register a
+        /// new event sink.
         public void add_MicStatHW(_IAdapterEvents_MicStatHWEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
@@ -269,8 +269,8 @@ namespace COMMICCTRLLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
-        /// 'Event source method to allow the caller to unregister an
-        /// 'event sink.
+        /// Event source method to allow the caller to unregister an
+        /// event sink.
         public void remove_MicStatHW(_IAdapterEvents_MicStatHWEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
@@ -304,8 +304,8 @@ namespace COMMICCTRLLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
-        /// 'Event source method to allow the caller to register a
-        /// 'new event sink.
+        /// Event source method to allow the caller to register a
+        /// new event sink.
         public void add_MicStatDebug(_IAdapterEvents_MicStatDebugEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
@@ -325,8 +325,8 @@ namespace COMMICCTRLLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
-        /// 'Event source method to allow the caller to unregister an
-        /// 'event sink.
+        /// Event source method to allow the caller to unregister an
+        /// event sink.
         public void remove_MicStatDebug(_IAdapterEvents_MicStatDebugEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
@@ -360,8 +360,8 @@ namespace COMMICCTRLLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
-        /// 'Event source method to allow the caller to register a
-        /// 'new event sink.
+        /// Event source method to allow the caller to register a
+        /// new event sink.
         public void add_MicStatStringEx(_IAdapterEvents_MicStatStringExEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
@@ -381,8 +381,8 @@ namespace COMMICCTRLLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
-        /// 'Event source method to allow the caller to unregister an
-        /// 'event sink.
+        /// Event source method to allow the caller to unregister an
+        /// event sink.
         public void remove_MicStatStringEx(_IAdapterEvents_MicStatStringExEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
